@@ -1,0 +1,440 @@
+using System;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using TSSFL.UIControl;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+
+public partial class Main
+{
+    // Form overrides dispose to clean up the component list.
+    [DebuggerNonUserCode()]
+    protected override void Dispose(bool disposing)
+    {
+        try
+        {
+            if (disposing && components is not null)
+                components.Dispose();
+        }
+        finally
+        {
+            // The base dispose sits in finally so it runs even if disposing the component list
+            // throws.
+            base.Dispose(disposing);
+        }
+    }
+
+    private void cmsLangs_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+    {
+        bool handleErrors = false;
+        try
+        {
+            // When the start path ends in "Debug", handleErrors stays false, so the filter below
+            // rejects the exception and it propagates. On any other path the error is recorded
+            // through ProjectData and swallowed. Every handler in this class follows this same
+            // pattern.
+            if (!LikeOperator.LikeString(Declarer.startPath, "*Debug", CompareMethod.Binary))
+            {
+                ProjectData.ClearProjectError();
+                handleErrors = true;
+            }
+            // The code is captured before the if-chain overwrites it, so the comparison after Save
+            // can tell whether anything changed.
+            string lastLang = My.MySettingsProperty.Settings.lang;
+            // The menu is hidden before any handling, so it closes even when an error is swallowed
+            // later.
+            cmsLangs.Visible = false;
+            // Matching uses the item's displayed native name, so renaming a menu item breaks its
+            // mapping. An unmatched name leaves lang unchanged.
+            string selectedLang = e.ClickedItem.Text;
+            if (selectedLang == "English")
+                My.MySettingsProperty.Settings.lang = "en";
+            else if (selectedLang == "Svenska")
+                My.MySettingsProperty.Settings.lang = "sv";
+            else if (selectedLang == "Bosanski")
+                My.MySettingsProperty.Settings.lang = "bs";
+            else if (selectedLang == "Français")
+                My.MySettingsProperty.Settings.lang = "fr";
+            else if (selectedLang == "Nederlands")
+                My.MySettingsProperty.Settings.lang = "nl";
+            else if (selectedLang == "Norsk")
+                My.MySettingsProperty.Settings.lang = "no";
+            else if (selectedLang == "Español")
+                My.MySettingsProperty.Settings.lang = "es";
+            else if (selectedLang == "Türkçe")
+                My.MySettingsProperty.Settings.lang = "tr";
+            else if (selectedLang == "Čeština")
+                My.MySettingsProperty.Settings.lang = "cs";
+            else if (selectedLang == "Italiano")
+                My.MySettingsProperty.Settings.lang = "it";
+            else if (selectedLang == "Polski")
+                My.MySettingsProperty.Settings.lang = "pl";
+            else if (selectedLang == "Українська")
+                My.MySettingsProperty.Settings.lang = "uk";
+            else if (selectedLang == "Slovenščina")
+                My.MySettingsProperty.Settings.lang = "sl";
+            else if (selectedLang == "Magyar")
+                My.MySettingsProperty.Settings.lang = "hu";
+            else if (selectedLang == "Português (Brasil)")
+                My.MySettingsProperty.Settings.lang = "pt_br";
+            else if (selectedLang == "العربية")
+                My.MySettingsProperty.Settings.lang = "ar";
+            else if (selectedLang == "Deutsch")
+                My.MySettingsProperty.Settings.lang = "de";
+            else if (selectedLang == "Հայերեն")
+                My.MySettingsProperty.Settings.lang = "hy";
+            else if (selectedLang == "Ελληνικά")
+                My.MySettingsProperty.Settings.lang = "el";
+            else if (selectedLang == "Русский")
+                My.MySettingsProperty.Settings.lang = "ru";
+            else if (selectedLang == "简体中文")
+                My.MySettingsProperty.Settings.lang = "sc";
+            else if (selectedLang == "繁體中文")
+                My.MySettingsProperty.Settings.lang = "tc";
+            else if (selectedLang == SelfService.GetWord("free_key"))
+                SelfService.OpenRes(My.MySettingsProperty.Settings.u_translate);
+            My.MySettingsProperty.Settings.Save();
+            // Reloading only happens when the stored code actually changed, so re-picking the
+            // current language costs nothing. The "free_key" item opens a resource without
+            // touching lang, so it never triggers a reload either, though Save still runs.
+            if ((lastLang ?? "") != (My.MySettingsProperty.Settings.lang ?? ""))
+            {
+                // The file path is built from the stored code, so each code assigned above needs a
+                // matching langs\<code>.xml, for example langs\pt_br.xml.
+                Declarer.xd.Load(Declarer.startPath + @"\langs\" + My.MySettingsProperty.Settings.lang + ".xml");
+                Declarer.xeL = Declarer.xd["LANG_TEXT"];
+                SelfService.ReloadInterfacesWithLang();
+            }
+        }
+        catch (Exception ex) when (handleErrors)
+        {
+            ProjectData.SetProjectError(ex);
+        }
+    }
+
+    private void bLang_Click(object sender, EventArgs e)
+    {
+        bool handleErrors = false;
+        try
+        {
+            if (!LikeOperator.LikeString(Declarer.startPath, "*Debug", CompareMethod.Binary))
+            {
+                ProjectData.ClearProjectError();
+                handleErrors = true;
+            }
+            // The menu opens directly below the button, offset by the button's height.
+            cmsLangs.Show(bLang, 0, bLang.Height);
+        }
+        catch (Exception ex) when (handleErrors)
+        {
+            ProjectData.SetProjectError(ex);
+        }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
+    private void DTP6_ValueChanged(object sender, EventArgs e)
+    {
+        bool handleErrors = false;
+        try
+        {
+            if (!LikeOperator.LikeString(Declarer.startPath, "*Debug", CompareMethod.Binary))
+            {
+                ProjectData.ClearProjectError();
+                handleErrors = true;
+            }
+            Control c = (Control)sender;
+            // Changes to the base date, time or base zone recalculate with true. Any other
+            // control, such as a compare-zone box, recalculates with false.
+            switch (c.Name ?? "")
+            {
+                case "dtp6Date":
+                case "dtp6Time":
+                case "cb6BaseTZ":
+                    {
+                        SelfService.DTCalculate("TZ", true);
+                        break;
+                    }
+
+                default:
+                    {
+                        SelfService.DTCalculate("TZ", false);
+                        break;
+                    }
+            }
+            // cb6BaseTZ appears in both switches. It recalculates above and is persisted here.
+            switch (c.Name ?? "")
+            {
+                case "cb6TZA":
+                    {
+                        My.MySettingsProperty.Settings.compareTZA = cb6TZA.Text;
+                        break;
+                    }
+
+                case "cb6TZB":
+                    {
+                        My.MySettingsProperty.Settings.compareTZB = cb6TZB.Text;
+                        break;
+                    }
+
+                case "cb6TZC":
+                    {
+                        My.MySettingsProperty.Settings.compareTZC = cb6TZC.Text;
+                        break;
+                    }
+
+                case "cb6TZD":
+                    {
+                        My.MySettingsProperty.Settings.compareTZD = cb6TZD.Text;
+                        break;
+                    }
+                case "cb6BaseTZ":
+                    {
+                        My.MySettingsProperty.Settings.baseTZ = cb6BaseTZ.Text;
+                        break;
+                    }
+            }
+            // Settings are saved on every change, including date and time edits that store nothing
+            // new.
+            My.MySettingsProperty.Settings.Save();
+        }
+        catch (Exception ex) when (handleErrors)
+        {
+            ProjectData.SetProjectError(ex);
+        }
+    }
+
+    private void tlv_ColumnClick(object sender, ColumnClickEventArgs e)
+    {
+        bool handleErrors = false;
+        try
+        {
+            if (!LikeOperator.LikeString(Declarer.startPath, "*Debug", CompareMethod.Binary))
+            {
+                ProjectData.ClearProjectError();
+                handleErrors = true;
+            }
+            // Arrow markers are stripped from every header first, so only the clicked column shows
+            // one afterwards.
+            foreach (ColumnHeader header in this.tlv6All.Columns)
+                header.Text = header.Text.Replace(" ▼", "").Replace(" ▲", "");
+            // The order toggles whatever column was clicked. Clicking a different column therefore
+            // flips the direction left by the previous column.
+            if (this.tlv6All.Sorting == SortOrder.Ascending)
+            {
+                this.tlv6All.Sorting = SortOrder.Descending;
+                this.tlv6All.Columns[e.Column].Text += " ▼";
+            }
+            else
+            {
+                this.tlv6All.Sorting = SortOrder.Ascending;
+                this.tlv6All.Columns[e.Column].Text += " ▲";
+            }
+            // A fresh comparer is assigned so the list re-sorts on the clicked column in the new
+            // order.
+            this.tlv6All.ListViewItemSorter = new ListViewItemComparer(e.Column, this.tlv6All.Sorting);
+        }
+        catch (Exception ex) when (handleErrors)
+        {
+            ProjectData.SetProjectError(ex);
+        }
+    }
+
+    private void t_Tick(object sender, EventArgs e)
+    {
+        bool handleErrors = false;
+        try
+        {
+            if (!LikeOperator.LikeString(Declarer.startPath, "*Debug", CompareMethod.Binary))
+            {
+                ProjectData.ClearProjectError();
+                handleErrors = true;
+            }
+        }
+        catch (Exception ex) when (handleErrors)
+        {
+            ProjectData.SetProjectError(ex);
+        }
+    }
+
+    private void Me_Activated(object sender, EventArgs e)
+    {
+        bool handleErrors = false;
+        try
+        {
+            if (!LikeOperator.LikeString(Declarer.startPath, "*Debug", CompareMethod.Binary))
+            {
+                ProjectData.ClearProjectError();
+                handleErrors = true;
+            }
+            // This flag gates Weekends_CheckedChanged. It is cleared again in Me_Deactivate.
+            _activated = true;
+        }
+        catch (Exception ex) when (handleErrors)
+        {
+            ProjectData.SetProjectError(ex);
+        }
+    }
+
+    private void Me_Deactivate(object sender, EventArgs e)
+    {
+        bool handleErrors = false;
+        try
+        {
+            if (!LikeOperator.LikeString(Declarer.startPath, "*Debug", CompareMethod.Binary))
+            {
+                ProjectData.ClearProjectError();
+                handleErrors = true;
+            }
+            _activated = false;
+        }
+        catch (Exception ex) when (handleErrors)
+        {
+            ProjectData.SetProjectError(ex);
+        }
+    }
+
+    private void LoadSettings()
+    {
+        bool handleErrors = false;
+        try
+        {
+            if (!LikeOperator.LikeString(Declarer.startPath, "*Debug", CompareMethod.Binary))
+            {
+                ProjectData.ClearProjectError();
+                handleErrors = true;
+            }
+            var settings = My.MySettingsProperty.Settings;
+            // Weekends are stored as a string of day digits, 0 = Sunday to 6 = Saturday, for
+            // example "56" for Friday and Saturday. Each box is checked by substring search.
+            cb7Sun.Checked = settings.weekends.Contains("0");
+            cb7Mon.Checked = settings.weekends.Contains("1");
+            cb7Tues.Checked = settings.weekends.Contains("2");
+            cb7Wed.Checked = settings.weekends.Contains("3");
+            cb7Thur.Checked = settings.weekends.Contains("4");
+            cb7Fri.Checked = settings.weekends.Contains("5");
+            cb7Sat.Checked = settings.weekends.Contains("6");
+        }
+        catch (Exception ex) when (handleErrors)
+        {
+            ProjectData.SetProjectError(ex);
+        }
+    }
+
+    private void Weekends_CheckedChanged(object sender, EventArgs e)
+    {
+        bool handleErrors = false;
+        try
+        {
+            if (!LikeOperator.LikeString(Declarer.startPath, "*Debug", CompareMethod.Binary))
+            {
+                ProjectData.ClearProjectError();
+                handleErrors = true;
+            }
+            // Setting Checked in LoadSettings raises this handler. The guard skips writing
+            // settings until the form has been activated, so loading does not overwrite the stored
+            // value with a half-applied state.
+            if (_activated)
+            {
+                // Checked days are appended in fixed order 0 to 6. Sunday plus Saturday gives
+                // "06", and no checked days gives an empty string.
+                string weekends = string.Empty;
+                if (cb7Sun.Checked)
+                    weekends += "0";
+                if (cb7Mon.Checked)
+                    weekends += "1";
+                if (cb7Tues.Checked)
+                    weekends += "2";
+                if (cb7Wed.Checked)
+                    weekends += "3";
+                if (cb7Thur.Checked)
+                    weekends += "4";
+                if (cb7Fri.Checked)
+                    weekends += "5";
+                if (cb7Sat.Checked)
+                    weekends += "6";
+                My.MySettingsProperty.Settings.weekends = weekends;
+                My.MySettingsProperty.Settings.Save();
+            }
+        }
+        catch (Exception ex) when (handleErrors)
+        {
+            ProjectData.SetProjectError(ex);
+        }
+    }
+
+    private void rb1Method_CheckedChanged(object sender, EventArgs e)
+    {
+        bool handleErrors = false;
+        try
+        {
+            if (!LikeOperator.LikeString(Declarer.startPath, "*Debug", CompareMethod.Binary))
+            {
+                ProjectData.ClearProjectError();
+                handleErrors = true;
+            }
+            // The time, year, month, week, hour, minute and second fields are editable only in
+            // calendar mode. Days stay enabled in both modes.
+            dtp1Time.Enabled = rb1Calendar.Checked;
+            nud1Y.Enabled = rb1Calendar.Checked;
+            nud1Mo.Enabled = rb1Calendar.Checked;
+            nud1W.Enabled = rb1Calendar.Checked;
+            nud1H.Enabled = rb1Calendar.Checked;
+            nud1Mi.Enabled = rb1Calendar.Checked;
+            nud1S.Enabled = rb1Calendar.Checked;
+            if (rb1Calendar.Checked)
+            {
+                // Calendar mode restores the last-used span values and allows one decimal place on
+                // days.
+                dtp1Time.Value = DateAndTime.Now;
+                nud1D.DecimalPlaces = 1;
+                nud1Y.Value = _lastYears;
+                nud1Mo.Value = _lastMonths;
+                nud1W.Value = _lastWeeks;
+                nud1H.Value = _lastHours;
+                nud1Mi.Value = _lastMinutes;
+                nud1S.Value = _lastSeconds;
+            }
+            else
+            {
+                // Outside calendar mode the time is pinned to midnight and the other fields are
+                // zeroed, leaving whole days as the only input.
+                dtp1Time.Value = new DateTime(2000, 1, 1, 0, 0, 0);
+                nud1D.DecimalPlaces = 0;
+                nud1Y.Value = (decimal)0;
+                nud1Mo.Value = (decimal)0;
+                nud1W.Value = (decimal)0;
+                nud1H.Value = (decimal)0;
+                nud1Mi.Value = (decimal)0;
+                nud1S.Value = (decimal)0;
+            }
+            // This runs after all field values are set, so the calculation sees the final state
+            // for the chosen mode.
+            SelfService.DTCalculate("DT", false);
+        }
+        catch (Exception ex) when (handleErrors)
+        {
+            ProjectData.SetProjectError(ex);
+        }
+    }
+
+    private void tBg_Tick(object sender, EventArgs e)
+    {
+        bool handleErrors = false;
+        try
+        {
+            if (!LikeOperator.LikeString(Declarer.startPath, "*Debug", CompareMethod.Binary))
+            {
+                ProjectData.ClearProjectError();
+                handleErrors = true;
+            }
+            // Stopping the timer on its first tick makes it fire only once per start.
+            this.tBg.Stop();
+        }
+        catch (Exception ex) when (handleErrors)
+        {
+            ProjectData.SetProjectError(ex);
+        }
+    }
+}
