@@ -8,8 +8,6 @@ public partial class Main : Form
 
     #region "Control Variables"
 
-    Label _lH42;
-
     internal virtual Label lH42
     {
         get { return _lH42; }
@@ -20,8 +18,6 @@ public partial class Main : Form
             _lH42 = value;
         }
     }
-
-    Label _lD42;
 
     internal virtual Label lD42
     {
@@ -34,8 +30,6 @@ public partial class Main : Form
         }
     }
 
-    Label _lW42;
-
     internal virtual Label lW42
     {
         get { return _lW42; }
@@ -46,8 +40,6 @@ public partial class Main : Form
             _lW42 = value;
         }
     }
-
-    Label _lM42;
 
     internal virtual Label lM42
     {
@@ -60,8 +52,6 @@ public partial class Main : Form
         }
     }
 
-    Label _lY42;
-
     internal virtual Label lY42
     {
         get { return _lY42; }
@@ -73,8 +63,6 @@ public partial class Main : Form
         }
     }
 
-    ToolTip _tt;
-
     internal virtual ToolTip tt
     {
         get { return _tt; }
@@ -85,8 +73,6 @@ public partial class Main : Form
             _tt = value;
         }
     }
-
-    Button _b1Copy;
 
     internal virtual Button b1Copy
     {
@@ -109,8 +95,6 @@ public partial class Main : Form
         }
     }
 
-    Button _b2Copy;
-
     internal virtual Button b2Copy
     {
         get { return _b2Copy; }
@@ -131,8 +115,6 @@ public partial class Main : Form
             }
         }
     }
-
-    Button _b4Y;
 
     internal virtual Button b4Y
     {
@@ -155,8 +137,6 @@ public partial class Main : Form
         }
     }
 
-    Button _b4Mo;
-
     internal virtual Button b4Mo
     {
         get { return _b4Mo; }
@@ -177,8 +157,6 @@ public partial class Main : Form
             }
         }
     }
-
-    Button _b4W;
 
     internal virtual Button b4W
     {
@@ -201,8 +179,6 @@ public partial class Main : Form
         }
     }
 
-    Button _b4H;
-
     internal virtual Button b4H
     {
         get { return _b4H; }
@@ -223,8 +199,6 @@ public partial class Main : Form
             }
         }
     }
-
-    Button _b4D;
 
     internal virtual Button b4D
     {
@@ -247,8 +221,6 @@ public partial class Main : Form
         }
     }
 
-    Button _b4Mi;
-
     internal virtual Button b4Mi
     {
         get { return _b4Mi; }
@@ -269,8 +241,6 @@ public partial class Main : Form
             }
         }
     }
-
-    Button _b4S;
 
     internal virtual Button b4S
     {
@@ -293,8 +263,6 @@ public partial class Main : Form
         }
     }
 
-    Label _Label34;
-
     internal virtual Label Label34
     {
         get { return _Label34; }
@@ -305,8 +273,6 @@ public partial class Main : Form
             _Label34 = value;
         }
     }
-
-    Button _bLicense;
 
     internal virtual Button bLicense
     {
@@ -329,8 +295,6 @@ public partial class Main : Form
         }
     }
 
-    Button _bHelp;
-
     internal virtual Button bHelp
     {
         get { return _bHelp; }
@@ -351,8 +315,6 @@ public partial class Main : Form
             }
         }
     }
-
-    ContextMenuStrip _cmsLicense;
 
     internal virtual ContextMenuStrip cmsLicense
     {
@@ -375,8 +337,6 @@ public partial class Main : Form
         }
     }
 
-    ToolStripMenuItem _tsmiLBuy;
-
     internal virtual ToolStripMenuItem tsmiLBuy
     {
         get { return _tsmiLBuy; }
@@ -387,8 +347,6 @@ public partial class Main : Form
             _tsmiLBuy = value;
         }
     }
-
-    ToolStripMenuItem _tsmiLInput;
 
     internal virtual ToolStripMenuItem tsmiLInput
     {
@@ -401,8 +359,6 @@ public partial class Main : Form
         }
     }
 
-    ToolStripMenuItem _tsmiLRetrieve;
-
     internal virtual ToolStripMenuItem tsmiLRetrieve
     {
         get { return _tsmiLRetrieve; }
@@ -413,8 +369,6 @@ public partial class Main : Form
             _tsmiLRetrieve = value;
         }
     }
-
-    ContextMenuStrip _cmsHelp;
 
     internal virtual ContextMenuStrip cmsHelp
     {
@@ -437,8 +391,6 @@ public partial class Main : Form
         }
     }
 
-    ToolStripMenuItem _tsmiHHelp;
-
     internal virtual ToolStripMenuItem tsmiHHelp
     {
         get { return _tsmiHHelp; }
@@ -449,8 +401,6 @@ public partial class Main : Form
             _tsmiHHelp = value;
         }
     }
-
-    ToolStripMenuItem _tsmiSupport;
 
     internal virtual ToolStripMenuItem tsmiSupport
     {
@@ -463,8 +413,6 @@ public partial class Main : Form
         }
     }
 
-    ToolStripSeparator _ToolStripSeparator1;
-
     internal virtual ToolStripSeparator ToolStripSeparator1
     {
         get { return _ToolStripSeparator1; }
@@ -475,8 +423,6 @@ public partial class Main : Form
             _ToolStripSeparator1 = value;
         }
     }
-
-    ToolStripMenuItem _tsmiHHome;
 
     internal virtual ToolStripMenuItem tsmiHHome
     {
@@ -489,8 +435,6 @@ public partial class Main : Form
         }
     }
 
-    ToolStripSeparator _ToolStripSeparator3;
-
     internal virtual ToolStripSeparator ToolStripSeparator3
     {
         get { return _ToolStripSeparator3; }
@@ -501,8 +445,6 @@ public partial class Main : Form
             _ToolStripSeparator3 = value;
         }
     }
-
-    ToolStripMenuItem _tsmiHLatest;
 
     internal virtual ToolStripMenuItem tsmiHLatest
     {
@@ -515,8 +457,6 @@ public partial class Main : Form
         }
     }
 
-    ToolStripMenuItem _tsmiHRecommend;
-
     internal virtual ToolStripMenuItem tsmiHRecommend
     {
         get { return _tsmiHRecommend; }
@@ -527,8 +467,6 @@ public partial class Main : Form
             _tsmiHRecommend = value;
         }
     }
-
-    ToolStripSeparator _ToolStripSeparator2;
 
     internal virtual ToolStripSeparator ToolStripSeparator2
     {
@@ -541,8 +479,6 @@ public partial class Main : Form
         }
     }
 
-    ToolStripMenuItem _tsmiHAbout;
-
     internal virtual ToolStripMenuItem tsmiHAbout
     {
         get { return _tsmiHAbout; }
@@ -553,8 +489,6 @@ public partial class Main : Form
             _tsmiHAbout = value;
         }
     }
-
-    Label _lProgress;
 
     internal virtual Label lProgress
     {
@@ -567,8 +501,6 @@ public partial class Main : Form
         }
     }
 
-    Label _Label44;
-
     internal virtual Label Label44
     {
         get { return _Label44; }
@@ -579,8 +511,6 @@ public partial class Main : Form
             _Label44 = value;
         }
     }
-
-    Label _Label45;
 
     internal virtual Label Label45
     {
@@ -593,8 +523,6 @@ public partial class Main : Form
         }
     }
 
-    Label _Label46;
-
     internal virtual Label Label46
     {
         get { return _Label46; }
@@ -605,8 +533,6 @@ public partial class Main : Form
             _Label46 = value;
         }
     }
-
-    ToolStripMenuItem _tsmiHFB;
 
     internal virtual ToolStripMenuItem tsmiHFB
     {
@@ -619,8 +545,6 @@ public partial class Main : Form
         }
     }
 
-    ToolStripMenuItem _tsmiHTwitter;
-
     internal virtual ToolStripMenuItem tsmiHTwitter
     {
         get { return _tsmiHTwitter; }
@@ -631,8 +555,6 @@ public partial class Main : Form
             _tsmiHTwitter = value;
         }
     }
-
-    ToolStripSeparator _ToolStripSeparator4;
 
     internal virtual ToolStripSeparator ToolStripSeparator4
     {
@@ -645,8 +567,6 @@ public partial class Main : Form
         }
     }
 
-    ToolStripMenuItem _tsmiCHome;
-
     internal virtual ToolStripMenuItem tsmiCHome
     {
         get { return _tsmiCHome; }
@@ -657,8 +577,6 @@ public partial class Main : Form
             _tsmiCHome = value;
         }
     }
-
-    ContextMenuStrip _cmsLangs;
 
     internal virtual ContextMenuStrip cmsLangs
     {
@@ -681,8 +599,6 @@ public partial class Main : Form
         }
     }
 
-    Button _bLang;
-
     internal virtual Button bLang
     {
         get { return _bLang; }
@@ -704,8 +620,6 @@ public partial class Main : Form
         }
     }
 
-    ToolStripSeparator _ToolStripSeparator5;
-
     internal virtual ToolStripSeparator ToolStripSeparator5
     {
         get { return _ToolStripSeparator5; }
@@ -716,8 +630,6 @@ public partial class Main : Form
             _ToolStripSeparator5 = value;
         }
     }
-
-    ToolStripMenuItem _tsmiHTrans;
 
     internal virtual ToolStripMenuItem tsmiHTrans
     {
@@ -730,8 +642,6 @@ public partial class Main : Form
         }
     }
 
-    RadioButton _rb6;
-
     internal virtual RadioButton rb6
     {
         get { return _rb6; }
@@ -743,8 +653,6 @@ public partial class Main : Form
         }
     }
 
-    Panel _p6;
-
     internal virtual Panel p6
     {
         get { return _p6; }
@@ -755,8 +663,6 @@ public partial class Main : Form
             _p6 = value;
         }
     }
-
-    ComboBox _cb6TZB;
 
     internal virtual ComboBox cb6TZB
     {
@@ -779,8 +685,6 @@ public partial class Main : Form
         }
     }
 
-    ComboBox _cb6TZA;
-
     internal virtual ComboBox cb6TZA
     {
         get { return _cb6TZA; }
@@ -802,8 +706,6 @@ public partial class Main : Form
         }
     }
 
-    Label _l61;
-
     internal virtual Label l61
     {
         get { return _l61; }
@@ -814,8 +716,6 @@ public partial class Main : Form
             _l61 = value;
         }
     }
-
-    DateTimePicker _dtp6Time;
 
     internal virtual DateTimePicker dtp6Time
     {
@@ -838,8 +738,6 @@ public partial class Main : Form
         }
     }
 
-    DateTimePicker _dtp6Date;
-
     internal virtual DateTimePicker dtp6Date
     {
         get { return _dtp6Date; }
@@ -861,8 +759,6 @@ public partial class Main : Form
         }
     }
 
-    Label _l62;
-
     internal virtual Label l62
     {
         get { return _l62; }
@@ -873,8 +769,6 @@ public partial class Main : Form
             _l62 = value;
         }
     }
-
-    Label _Label3;
 
     internal virtual Label Label3
     {
@@ -887,8 +781,6 @@ public partial class Main : Form
         }
     }
 
-    TextBox _tb6ResultB;
-
     internal virtual TextBox tb6ResultB
     {
         get { return _tb6ResultB; }
@@ -899,8 +791,6 @@ public partial class Main : Form
             _tb6ResultB = value;
         }
     }
-
-    TextBox _tb6ResultA;
 
     internal virtual TextBox tb6ResultA
     {
@@ -913,8 +803,6 @@ public partial class Main : Form
         }
     }
 
-    Label _Label4;
-
     internal virtual Label Label4
     {
         get { return _Label4; }
@@ -925,8 +813,6 @@ public partial class Main : Form
             _Label4 = value;
         }
     }
-
-    TSSFL.UIControl.TListView _tlv6All;
 
     internal virtual TSSFL.UIControl.TListView tlv6All
     {
@@ -949,8 +835,6 @@ public partial class Main : Form
         }
     }
 
-    ColumnHeader _chTZ;
-
     internal virtual ColumnHeader chTZ
     {
         get { return _chTZ; }
@@ -962,8 +846,6 @@ public partial class Main : Form
         }
     }
 
-    ColumnHeader _chTime;
-
     internal virtual ColumnHeader chTime
     {
         get { return _chTime; }
@@ -974,8 +856,6 @@ public partial class Main : Form
             _chTime = value;
         }
     }
-
-    Button _b6Copy1;
 
     internal virtual Button b6Copy1
     {
@@ -998,8 +878,6 @@ public partial class Main : Form
         }
     }
 
-    Button _b6Copy2;
-
     internal virtual Button b6Copy2
     {
         get { return _b6Copy2; }
@@ -1020,8 +898,6 @@ public partial class Main : Form
             }
         }
     }
-
-    Button _b1T;
 
     internal virtual Button b1T
     {
@@ -1044,8 +920,6 @@ public partial class Main : Form
         }
     }
 
-    Button _b6T;
-
     internal virtual Button b6T
     {
         get { return _b6T; }
@@ -1067,8 +941,6 @@ public partial class Main : Form
         }
     }
 
-    Button _b2To;
-
     internal virtual Button b2To
     {
         get { return _b2To; }
@@ -1086,6 +958,1162 @@ public partial class Main : Form
             if (_b2To != null)
             {
                 _b2To.Click += eventHandler;
+            }
+        }
+    }
+
+    internal virtual Panel pModules
+    {
+        get { return _pModules; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _pModules = value;
+        }
+    }
+
+    internal virtual Panel p1
+    {
+        get { return _p1; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _p1 = value;
+        }
+    }
+
+    internal virtual Panel p2
+    {
+        get { return _p2; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _p2 = value;
+        }
+    }
+
+    internal virtual GroupBox gb2
+    {
+        get { return _gb2; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _gb2 = value;
+        }
+    }
+
+    internal virtual RadioButton rb1
+    {
+        get { return _rb1; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = rbModules_CheckedChanged;
+            if (_rb1 != null)
+            {
+                _rb1.CheckedChanged -= eventHandler;
+            }
+
+            _rb1 = value;
+            if (_rb1 != null)
+            {
+                _rb1.CheckedChanged += eventHandler;
+            }
+        }
+    }
+
+    internal virtual RadioButton rb2
+    {
+        get { return _rb2; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = rbModules_CheckedChanged;
+            if (_rb2 != null)
+            {
+                _rb2.CheckedChanged -= eventHandler;
+            }
+
+            _rb2 = value;
+            if (_rb2 != null)
+            {
+                _rb2.CheckedChanged += eventHandler;
+            }
+        }
+    }
+
+    internal virtual RadioButton rb5
+    {
+        get { return _rb5; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = rbModules_CheckedChanged;
+            if (_rb5 != null)
+            {
+                _rb5.CheckedChanged -= eventHandler;
+            }
+
+            _rb5 = value;
+            if (_rb5 != null)
+            {
+                _rb5.CheckedChanged += eventHandler;
+            }
+        }
+    }
+
+    internal virtual RadioButton rb1Add
+    {
+        get { return _rb1Add; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = DTP1_ValueChanged;
+            if (_rb1Add != null)
+            {
+                _rb1Add.CheckedChanged -= eventHandler;
+            }
+
+            _rb1Add = value;
+            if (_rb1Add != null)
+            {
+                _rb1Add.CheckedChanged += eventHandler;
+            }
+        }
+    }
+
+    internal virtual RadioButton rb1Sub
+    {
+        get { return _rb1Sub; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = DTP1_ValueChanged;
+            if (_rb1Sub != null)
+            {
+                _rb1Sub.CheckedChanged -= eventHandler;
+            }
+
+            _rb1Sub = value;
+            if (_rb1Sub != null)
+            {
+                _rb1Sub.CheckedChanged += eventHandler;
+            }
+        }
+    }
+
+    internal virtual DateTimePicker dtp1Date
+    {
+        get { return _dtp1Date; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = DTP1_ValueChanged;
+            if (_dtp1Date != null)
+            {
+                _dtp1Date.ValueChanged -= eventHandler;
+            }
+
+            _dtp1Date = value;
+            if (_dtp1Date != null)
+            {
+                _dtp1Date.ValueChanged += eventHandler;
+            }
+        }
+    }
+
+    internal virtual DateTimePicker dtp1Time
+    {
+        get { return _dtp1Time; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = DTP1_ValueChanged;
+            if (_dtp1Time != null)
+            {
+                _dtp1Time.ValueChanged -= eventHandler;
+            }
+
+            _dtp1Time = value;
+            if (_dtp1Time != null)
+            {
+                _dtp1Time.ValueChanged += eventHandler;
+            }
+        }
+    }
+
+    internal virtual NumericUpDown nud1Y
+    {
+        get { return _nud1Y; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = DTP1_ValueChanged;
+            if (_nud1Y != null)
+            {
+                _nud1Y.ValueChanged -= eventHandler;
+            }
+
+            _nud1Y = value;
+            if (_nud1Y != null)
+            {
+                _nud1Y.ValueChanged += eventHandler;
+            }
+        }
+    }
+
+    internal virtual NumericUpDown nud1Mo
+    {
+        get { return _nud1Mo; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = DTP1_ValueChanged;
+            if (_nud1Mo != null)
+            {
+                _nud1Mo.ValueChanged -= eventHandler;
+            }
+
+            _nud1Mo = value;
+            if (_nud1Mo != null)
+            {
+                _nud1Mo.ValueChanged += eventHandler;
+            }
+        }
+    }
+
+    internal virtual NumericUpDown nud1W
+    {
+        get { return _nud1W; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = DTP1_ValueChanged;
+            if (_nud1W != null)
+            {
+                _nud1W.ValueChanged -= eventHandler;
+            }
+
+            _nud1W = value;
+            if (_nud1W != null)
+            {
+                _nud1W.ValueChanged += eventHandler;
+            }
+        }
+    }
+
+    internal virtual NumericUpDown nud1D
+    {
+        get { return _nud1D; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = DTP1_ValueChanged;
+            if (_nud1D != null)
+            {
+                _nud1D.ValueChanged -= eventHandler;
+            }
+
+            _nud1D = value;
+            if (_nud1D != null)
+            {
+                _nud1D.ValueChanged += eventHandler;
+            }
+        }
+    }
+
+    internal virtual NumericUpDown nud1H
+    {
+        get { return _nud1H; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = DTP1_ValueChanged;
+            if (_nud1H != null)
+            {
+                _nud1H.ValueChanged -= eventHandler;
+            }
+
+            _nud1H = value;
+            if (_nud1H != null)
+            {
+                _nud1H.ValueChanged += eventHandler;
+            }
+        }
+    }
+
+    internal virtual NumericUpDown nud1Mi
+    {
+        get { return _nud1Mi; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = DTP1_ValueChanged;
+            if (_nud1Mi != null)
+            {
+                _nud1Mi.ValueChanged -= eventHandler;
+            }
+
+            _nud1Mi = value;
+            if (_nud1Mi != null)
+            {
+                _nud1Mi.ValueChanged += eventHandler;
+            }
+        }
+    }
+
+    internal virtual NumericUpDown nud1S
+    {
+        get { return _nud1S; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = DTP1_ValueChanged;
+            if (_nud1S != null)
+            {
+                _nud1S.ValueChanged -= eventHandler;
+            }
+
+            _nud1S = value;
+            if (_nud1S != null)
+            {
+                _nud1S.ValueChanged += eventHandler;
+            }
+        }
+    }
+
+    internal virtual Button b1Y
+    {
+        get { return _b1Y; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = bReset_Click;
+            if (_b1Y != null)
+            {
+                _b1Y.Click -= eventHandler;
+            }
+
+            _b1Y = value;
+            if (_b1Y != null)
+            {
+                _b1Y.Click += eventHandler;
+            }
+        }
+    }
+
+    internal virtual Button b1Mo
+    {
+        get { return _b1Mo; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = bReset_Click;
+            if (_b1Mo != null)
+            {
+                _b1Mo.Click -= eventHandler;
+            }
+
+            _b1Mo = value;
+            if (_b1Mo != null)
+            {
+                _b1Mo.Click += eventHandler;
+            }
+        }
+    }
+
+    internal virtual Button b1W
+    {
+        get { return _b1W; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = bReset_Click;
+            if (_b1W != null)
+            {
+                _b1W.Click -= eventHandler;
+            }
+
+            _b1W = value;
+            if (_b1W != null)
+            {
+                _b1W.Click += eventHandler;
+            }
+        }
+    }
+
+    internal virtual Button b1D
+    {
+        get { return _b1D; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = bReset_Click;
+            if (_b1D != null)
+            {
+                _b1D.Click -= eventHandler;
+            }
+
+            _b1D = value;
+            if (_b1D != null)
+            {
+                _b1D.Click += eventHandler;
+            }
+        }
+    }
+
+    internal virtual Button b1H
+    {
+        get { return _b1H; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = bReset_Click;
+            if (_b1H != null)
+            {
+                _b1H.Click -= eventHandler;
+            }
+
+            _b1H = value;
+            if (_b1H != null)
+            {
+                _b1H.Click += eventHandler;
+            }
+        }
+    }
+
+    internal virtual Button b1Mi
+    {
+        get { return _b1Mi; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = bReset_Click;
+            if (_b1Mi != null)
+            {
+                _b1Mi.Click -= eventHandler;
+            }
+
+            _b1Mi = value;
+            if (_b1Mi != null)
+            {
+                _b1Mi.Click += eventHandler;
+            }
+        }
+    }
+
+    internal virtual Button b1S
+    {
+        get { return _b1S; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = bReset_Click;
+            if (_b1S != null)
+            {
+                _b1S.Click -= eventHandler;
+            }
+
+            _b1S = value;
+            if (_b1S != null)
+            {
+                _b1S.Click += eventHandler;
+            }
+        }
+    }
+
+    internal virtual TextBox tb1Result
+    {
+        get { return _tb1Result; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = TextBox_GotFocus;
+            if (_tb1Result != null)
+            {
+                _tb1Result.GotFocus -= eventHandler;
+            }
+
+            _tb1Result = value;
+            if (_tb1Result != null)
+            {
+                _tb1Result.GotFocus += eventHandler;
+            }
+        }
+    }
+
+    internal virtual Label lFrom1
+    {
+        get { return _lFrom1; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _lFrom1 = value;
+        }
+    }
+
+    internal virtual Label lY1
+    {
+        get { return _lY1; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _lY1 = value;
+        }
+    }
+
+    internal virtual Label lM1
+    {
+        get { return _lM1; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _lM1 = value;
+        }
+    }
+
+    internal virtual Label lW1
+    {
+        get { return _lW1; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _lW1 = value;
+        }
+    }
+
+    internal virtual Label lD1
+    {
+        get { return _lD1; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _lD1 = value;
+        }
+    }
+
+    internal virtual Label lH1
+    {
+        get { return _lH1; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _lH1 = value;
+        }
+    }
+
+    internal virtual Label lMi1
+    {
+        get { return _lMi1; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _lMi1 = value;
+        }
+    }
+
+    internal virtual Label lS1
+    {
+        get { return _lS1; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _lS1 = value;
+        }
+    }
+
+    internal virtual Label lR1
+    {
+        get { return _lR1; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _lR1 = value;
+        }
+    }
+
+    internal virtual DateTimePicker dtp2DateFrom
+    {
+        get { return _dtp2DateFrom; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = DTP2_ValueChanged;
+            if (_dtp2DateFrom != null)
+            {
+                _dtp2DateFrom.ValueChanged -= eventHandler;
+            }
+
+            _dtp2DateFrom = value;
+            if (_dtp2DateFrom != null)
+            {
+                _dtp2DateFrom.ValueChanged += eventHandler;
+            }
+        }
+    }
+
+    internal virtual DateTimePicker dtp2TimeFrom
+    {
+        get { return _dtp2TimeFrom; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = DTP2_ValueChanged;
+            if (_dtp2TimeFrom != null)
+            {
+                _dtp2TimeFrom.ValueChanged -= eventHandler;
+            }
+
+            _dtp2TimeFrom = value;
+            if (_dtp2TimeFrom != null)
+            {
+                _dtp2TimeFrom.ValueChanged += eventHandler;
+            }
+        }
+    }
+
+    internal virtual DateTimePicker dtp2DateTo
+    {
+        get { return _dtp2DateTo; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = DTP2_ValueChanged;
+            if (_dtp2DateTo != null)
+            {
+                _dtp2DateTo.ValueChanged -= eventHandler;
+            }
+
+            _dtp2DateTo = value;
+            if (_dtp2DateTo != null)
+            {
+                _dtp2DateTo.ValueChanged += eventHandler;
+            }
+        }
+    }
+
+    internal virtual DateTimePicker dtp2TimeTo
+    {
+        get { return _dtp2TimeTo; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = DTP2_ValueChanged;
+            if (_dtp2TimeTo != null)
+            {
+                _dtp2TimeTo.ValueChanged -= eventHandler;
+            }
+
+            _dtp2TimeTo = value;
+            if (_dtp2TimeTo != null)
+            {
+                _dtp2TimeTo.ValueChanged += eventHandler;
+            }
+        }
+    }
+
+    internal virtual TextBox tb2Integ
+    {
+        get { return _tb2Integ; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = TextBox_GotFocus;
+            if (_tb2Integ != null)
+            {
+                _tb2Integ.GotFocus -= eventHandler;
+            }
+
+            _tb2Integ = value;
+            if (_tb2Integ != null)
+            {
+                _tb2Integ.GotFocus += eventHandler;
+            }
+        }
+    }
+
+    internal virtual TextBox tb2Y
+    {
+        get { return _tb2Y; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = TextBox_GotFocus;
+            if (_tb2Y != null)
+            {
+                _tb2Y.GotFocus -= eventHandler;
+            }
+
+            _tb2Y = value;
+            if (_tb2Y != null)
+            {
+                _tb2Y.GotFocus += eventHandler;
+            }
+        }
+    }
+
+    internal virtual TextBox tb2Mo
+    {
+        get { return _tb2Mo; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = TextBox_GotFocus;
+            if (_tb2Mo != null)
+            {
+                _tb2Mo.GotFocus -= eventHandler;
+            }
+
+            _tb2Mo = value;
+            if (_tb2Mo != null)
+            {
+                _tb2Mo.GotFocus += eventHandler;
+            }
+        }
+    }
+
+    internal virtual TextBox tb2W
+    {
+        get { return _tb2W; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = TextBox_GotFocus;
+            if (_tb2W != null)
+            {
+                _tb2W.GotFocus -= eventHandler;
+            }
+
+            _tb2W = value;
+            if (_tb2W != null)
+            {
+                _tb2W.GotFocus += eventHandler;
+            }
+        }
+    }
+
+    internal virtual TextBox tb2D
+    {
+        get { return _tb2D; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = TextBox_GotFocus;
+            if (_tb2D != null)
+            {
+                _tb2D.GotFocus -= eventHandler;
+            }
+
+            _tb2D = value;
+            if (_tb2D != null)
+            {
+                _tb2D.GotFocus += eventHandler;
+            }
+        }
+    }
+
+    internal virtual TextBox tb2H
+    {
+        get { return _tb2H; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = TextBox_GotFocus;
+            if (_tb2H != null)
+            {
+                _tb2H.GotFocus -= eventHandler;
+            }
+
+            _tb2H = value;
+            if (_tb2H != null)
+            {
+                _tb2H.GotFocus += eventHandler;
+            }
+        }
+    }
+
+    internal virtual TextBox tb2Mi
+    {
+        get { return _tb2Mi; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = TextBox_GotFocus;
+            if (_tb2Mi != null)
+            {
+                _tb2Mi.GotFocus -= eventHandler;
+            }
+
+            _tb2Mi = value;
+            if (_tb2Mi != null)
+            {
+                _tb2Mi.GotFocus += eventHandler;
+            }
+        }
+    }
+
+    internal virtual TextBox tb2S
+    {
+        get { return _tb2S; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = TextBox_GotFocus;
+            if (_tb2S != null)
+            {
+                _tb2S.GotFocus -= eventHandler;
+            }
+
+            _tb2S = value;
+            if (_tb2S != null)
+            {
+                _tb2S.GotFocus += eventHandler;
+            }
+        }
+    }
+
+    internal virtual Label lFrom2
+    {
+        get { return _lFrom2; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _lFrom2 = value;
+        }
+    }
+
+    internal virtual Label lTo2
+    {
+        get { return _lTo2; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _lTo2 = value;
+        }
+    }
+
+    internal virtual Label lDiffI2
+    {
+        get { return _lDiffI2; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _lDiffI2 = value;
+        }
+    }
+
+    internal virtual Label lW2
+    {
+        get { return _lW2; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _lW2 = value;
+        }
+    }
+
+    internal virtual Label lD2
+    {
+        get { return _lD2; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _lD2 = value;
+        }
+    }
+
+    internal virtual Label lH2
+    {
+        get { return _lH2; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _lH2 = value;
+        }
+    }
+
+    internal virtual Label lMi2
+    {
+        get { return _lMi2; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _lMi2 = value;
+        }
+    }
+
+    internal virtual Label lS2
+    {
+        get { return _lS2; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _lS2 = value;
+        }
+    }
+
+    internal virtual TextBox tb3Calendar
+    {
+        get { return _tb3Calendar; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = TextBox_GotFocus;
+            if (_tb3Calendar != null)
+            {
+                _tb3Calendar.GotFocus -= eventHandler;
+            }
+
+            _tb3Calendar = value;
+            if (_tb3Calendar != null)
+            {
+                _tb3Calendar.GotFocus += eventHandler;
+            }
+        }
+    }
+
+    internal virtual Label lCalendar3
+    {
+        get { return _lCalendar3; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _lCalendar3 = value;
+        }
+    }
+
+    internal virtual Button b3CopyC
+    {
+        get { return _b3CopyC; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = bCopy_Click;
+            if (_b3CopyC != null)
+            {
+                _b3CopyC.Click -= eventHandler;
+            }
+
+            _b3CopyC = value;
+            if (_b3CopyC != null)
+            {
+                _b3CopyC.Click += eventHandler;
+            }
+        }
+    }
+
+    internal virtual Button b4CopyY
+    {
+        get { return _b4CopyY; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = bCopy_Click;
+            if (_b4CopyY != null)
+            {
+                _b4CopyY.Click -= eventHandler;
+            }
+
+            _b4CopyY = value;
+            if (_b4CopyY != null)
+            {
+                _b4CopyY.Click += eventHandler;
+            }
+        }
+    }
+
+    internal virtual Button b4CopyM
+    {
+        get { return _b4CopyM; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = bCopy_Click;
+            if (_b4CopyM != null)
+            {
+                _b4CopyM.Click -= eventHandler;
+            }
+
+            _b4CopyM = value;
+            if (_b4CopyM != null)
+            {
+                _b4CopyM.Click += eventHandler;
+            }
+        }
+    }
+
+    internal virtual Button b5CopyD
+    {
+        get { return _b5CopyD; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = bCopy_Click;
+            if (_b5CopyD != null)
+            {
+                _b5CopyD.Click -= eventHandler;
+            }
+
+            _b5CopyD = value;
+            if (_b5CopyD != null)
+            {
+                _b5CopyD.Click += eventHandler;
+            }
+        }
+    }
+
+    internal virtual Button b5CopyS
+    {
+        get { return _b5CopyS; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = bCopy_Click;
+            if (_b5CopyS != null)
+            {
+                _b5CopyS.Click -= eventHandler;
+            }
+
+            _b5CopyS = value;
+            if (_b5CopyS != null)
+            {
+                _b5CopyS.Click += eventHandler;
+            }
+        }
+    }
+
+    internal virtual Button b5CopyDate
+    {
+        get { return _b5CopyDate; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = bCopy_Click;
+            if (_b5CopyDate != null)
+            {
+                _b5CopyDate.Click -= eventHandler;
+            }
+
+            _b5CopyDate = value;
+            if (_b5CopyDate != null)
+            {
+                _b5CopyDate.Click += eventHandler;
+            }
+        }
+    }
+
+    internal virtual Button b6Copy5
+    {
+        get { return _b6Copy5; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = bCopy_Click;
+            if (_b6Copy5 != null)
+            {
+                _b6Copy5.Click -= eventHandler;
+            }
+
+            _b6Copy5 = value;
+            if (_b6Copy5 != null)
+            {
+                _b6Copy5.Click += eventHandler;
+            }
+        }
+    }
+
+    internal virtual ToolStripMenuItem tsmiNew
+    {
+        get { return _tsmiNew; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _tsmiNew = value;
+        }
+    }
+
+    internal virtual Timer tBg
+    {
+        get { return _tBg; }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler eventHandler = tBg_Tick;
+            if (_tBg != null)
+            {
+                _tBg.Tick -= eventHandler;
+            }
+
+            _tBg = value;
+            if (_tBg != null)
+            {
+                _tBg.Tick += eventHandler;
             }
         }
     }

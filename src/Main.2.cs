@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using TSSFL.UIControl;
@@ -431,6 +432,298 @@ public partial class Main
             }
             // Stopping the timer on its first tick makes it fire only once per start.
             this.tBg.Stop();
+        }
+        catch (Exception ex) when (handleErrors)
+        {
+            ProjectData.SetProjectError(ex);
+        }
+    }
+
+    private void Me_Load(object sender, EventArgs e)
+    {
+        bool handleErrors = false;
+        try
+        {
+            if (!LikeOperator.LikeString(Declarer.startPath, "*Debug", CompareMethod.Binary))
+            {
+                ProjectData.ClearProjectError();
+                handleErrors = true;
+            }
+            // Languages live in the langs folder beside the program.
+            Declarer.startPath = Application.StartupPath;
+            SelfService.UpgradeSettings();
+            var settings = My.MySettingsProperty.Settings;
+            Declarer.xd.Load(Declarer.startPath + @"\langs\" + settings.lang + ".xml");
+            Declarer.xeL = Declarer.xd["LANG_TEXT"];
+            LoadLangText();
+            LoadSettings();
+            // The zone lists hold the display names that DTCalculate("TZ") matches; a zone that
+            // was never saved starts on the local one, or, where the list lacks it (as for UTC on
+            // Mono), on the first zone at the local offset.
+            var zones = TimeZoneInfo.GetSystemTimeZones();
+            var here = TimeZoneInfo.Local;
+            string local = (zones.FirstOrDefault(z => z.DisplayName == here.DisplayName) ?? zones.FirstOrDefault(z => z.BaseUtcOffset == here.BaseUtcOffset))?.DisplayName;
+            foreach (var zone in zones)
+            {
+                cb6BaseTZ.Items.Add(zone.DisplayName);
+                cb6TZA.Items.Add(zone.DisplayName);
+                cb6TZB.Items.Add(zone.DisplayName);
+                cb6TZC.Items.Add(zone.DisplayName);
+                cb6TZD.Items.Add(zone.DisplayName);
+            }
+            string tzA = settings.compareTZA, tzB = settings.compareTZB, tzC = settings.compareTZC, tzD = settings.compareTZD;
+            cb6BaseTZ.Text = settings.baseTZ.Length > 0 ? settings.baseTZ : local;
+            cb6TZA.Text = tzA.Length > 0 ? tzA : local;
+            cb6TZB.Text = tzB.Length > 0 ? tzB : local;
+            cb6TZC.Text = tzC.Length > 0 ? tzC : local;
+            cb6TZD.Text = tzD.Length > 0 ? tzD : local;
+            rbModules_CheckedChanged(rb1, e);
+        }
+        catch (Exception ex) when (handleErrors)
+        {
+            ProjectData.SetProjectError(ex);
+        }
+    }
+
+    private void MainForm_Shown(object sender, EventArgs e)
+    {
+        bool handleErrors = false;
+        try
+        {
+            if (!LikeOperator.LikeString(Declarer.startPath, "*Debug", CompareMethod.Binary))
+            {
+                ProjectData.ClearProjectError();
+                handleErrors = true;
+            }
+            // Every module starts from now and shows its result before its panel is first opened.
+            DateTime now = DateAndTime.Now;
+            dtp1Date.Value = now;
+            dtp1Time.Value = now;
+            dtp2DateFrom.Value = now;
+            dtp2TimeFrom.Value = now;
+            dtp2DateTo.Value = now;
+            dtp2TimeTo.Value = now;
+            dtp3From.Value = now;
+            dtp3To.Value = now;
+            dtp5.Value = now;
+            dtp6Date.Value = now;
+            dtp6Time.Value = now;
+            SelfService.DTCalculate("DT", false);
+            SelfService.DTCalculate("DIFF", false);
+            SelfService.DTCalculate("WEEK", false);
+            SelfService.DTCalculate("CONV", false);
+            SelfService.DTCalculate("TZ", true);
+            dtp5_ValueChanged(dtp5, e);
+        }
+        catch (Exception ex) when (handleErrors)
+        {
+            ProjectData.SetProjectError(ex);
+        }
+    }
+
+    private void Main_KeyUp(object sender, KeyEventArgs e)
+    {
+        bool handleErrors = false;
+        try
+        {
+            if (!LikeOperator.LikeString(Declarer.startPath, "*Debug", CompareMethod.Binary))
+            {
+                ProjectData.ClearProjectError();
+                handleErrors = true;
+            }
+        }
+        catch (Exception ex) when (handleErrors)
+        {
+            ProjectData.SetProjectError(ex);
+        }
+    }
+
+    private void rbModules_CheckedChanged(object sender, EventArgs e)
+    {
+        bool handleErrors = false;
+        try
+        {
+            if (!LikeOperator.LikeString(Declarer.startPath, "*Debug", CompareMethod.Binary))
+            {
+                ProjectData.ClearProjectError();
+                handleErrors = true;
+            }
+            // The checked module button shows its panel just below the module bar, hides the
+            // others, and the window is sized to fit the shown panel.
+            RadioButton[] buttons = { rb1, rb2, rb3, rb4, rb5, rb6, rb7 };
+            Panel[] panels = { p1, p2, p3, p4, p5, p6, p7 };
+            for (int i = 0; i < buttons.Length; i++)
+            {
+                panels[i].Visible = buttons[i].Checked;
+                if (buttons[i].Checked)
+                {
+                    panels[i].Location = new System.Drawing.Point(pModules.Left, pModules.Bottom + 9);
+                    ClientSize = new System.Drawing.Size(pModules.Right + pModules.Left, panels[i].Bottom + pModules.Top);
+                }
+            }
+        }
+        catch (Exception ex) when (handleErrors)
+        {
+            ProjectData.SetProjectError(ex);
+        }
+    }
+
+    private void bReset_Click(object sender, EventArgs e)
+    {
+        bool handleErrors = false;
+        try
+        {
+            if (!LikeOperator.LikeString(Declarer.startPath, "*Debug", CompareMethod.Binary))
+            {
+                ProjectData.ClearProjectError();
+                handleErrors = true;
+            }
+            // All reset buttons share this handler and are told apart by control Name.
+            switch (((Control)sender).Name ?? "")
+            {
+                case "b1Y": nud1Y.Value = 0m; break;
+                case "b1Mo": nud1Mo.Value = 0m; break;
+                case "b1W": nud1W.Value = 0m; break;
+                case "b1D": nud1D.Value = 0m; break;
+                case "b1H": nud1H.Value = 0m; break;
+                case "b1Mi": nud1Mi.Value = 0m; break;
+                case "b1S": nud1S.Value = 0m; break;
+                case "b4Y": nud4Y.Value = 0m; break;
+                case "b4Mo": nud4Mo.Value = 0m; break;
+                case "b4W": nud4W.Value = 0m; break;
+                case "b4D": nud4D.Value = 0m; break;
+                case "b4H": nud4H.Value = 0m; break;
+                case "b4Mi": nud4Mi.Value = 0m; break;
+                case "b4S": nud4S.Value = 0m; break;
+                case "b1T":
+                    dtp1Date.Value = DateAndTime.Now;
+                    dtp1Time.Value = DateAndTime.Now;
+                    break;
+                case "b2From":
+                    dtp2DateFrom.Value = DateAndTime.Now;
+                    dtp2TimeFrom.Value = DateAndTime.Now;
+                    break;
+                case "b2To":
+                    dtp2DateTo.Value = DateAndTime.Now;
+                    dtp2TimeTo.Value = DateAndTime.Now;
+                    break;
+                case "b3From": dtp3From.Value = DateAndTime.Now; break;
+                case "b3To": dtp3To.Value = DateAndTime.Now; break;
+                case "b5": dtp5.Value = DateAndTime.Now; break;
+                case "b6T":
+                    dtp6Date.Value = DateAndTime.Now;
+                    dtp6Time.Value = DateAndTime.Now;
+                    break;
+                case "b7ResetWeekends":
+                    SelfService.InitSettings();
+                    LoadSettings();
+                    break;
+            }
+        }
+        catch (Exception ex) when (handleErrors)
+        {
+            ProjectData.SetProjectError(ex);
+        }
+    }
+
+    private void TextBox_GotFocus(object sender, EventArgs e)
+    {
+        bool handleErrors = false;
+        try
+        {
+            if (!LikeOperator.LikeString(Declarer.startPath, "*Debug", CompareMethod.Binary))
+            {
+                ProjectData.ClearProjectError();
+                handleErrors = true;
+            }
+            // The whole result is selected, ready for copying.
+            ((TextBox)sender).SelectAll();
+        }
+        catch (Exception ex) when (handleErrors)
+        {
+            ProjectData.SetProjectError(ex);
+        }
+    }
+
+    private void DTP1_ValueChanged(object sender, EventArgs e)
+    {
+        bool handleErrors = false;
+        try
+        {
+            if (!LikeOperator.LikeString(Declarer.startPath, "*Debug", CompareMethod.Binary))
+            {
+                ProjectData.ClearProjectError();
+                handleErrors = true;
+            }
+            // In calendar mode each box's value is kept, so rb1Method_CheckedChanged can restore it
+            // when calendar mode comes back.
+            if (rb1Calendar.Checked)
+            {
+                switch (((Control)sender).Name ?? "")
+                {
+                    case "nud1Y": _lastYears = nud1Y.Value; break;
+                    case "nud1Mo": _lastMonths = nud1Mo.Value; break;
+                    case "nud1W": _lastWeeks = nud1W.Value; break;
+                    case "nud1H": _lastHours = nud1H.Value; break;
+                    case "nud1Mi": _lastMinutes = nud1Mi.Value; break;
+                    case "nud1S": _lastSeconds = nud1S.Value; break;
+                }
+            }
+            SelfService.DTCalculate("DT", false);
+        }
+        catch (Exception ex) when (handleErrors)
+        {
+            ProjectData.SetProjectError(ex);
+        }
+    }
+
+    private void DTP2_ValueChanged(object sender, EventArgs e)
+    {
+        bool handleErrors = false;
+        try
+        {
+            if (!LikeOperator.LikeString(Declarer.startPath, "*Debug", CompareMethod.Binary))
+            {
+                ProjectData.ClearProjectError();
+                handleErrors = true;
+            }
+            SelfService.DTCalculate("DIFF", false);
+        }
+        catch (Exception ex) when (handleErrors)
+        {
+            ProjectData.SetProjectError(ex);
+        }
+    }
+
+    private void DTP3_ValueChanged(object sender, EventArgs e)
+    {
+        bool handleErrors = false;
+        try
+        {
+            if (!LikeOperator.LikeString(Declarer.startPath, "*Debug", CompareMethod.Binary))
+            {
+                ProjectData.ClearProjectError();
+                handleErrors = true;
+            }
+            SelfService.DTCalculate("WEEK", false);
+        }
+        catch (Exception ex) when (handleErrors)
+        {
+            ProjectData.SetProjectError(ex);
+        }
+    }
+
+    private void NUD4_ValueChanged(object sender, EventArgs e)
+    {
+        bool handleErrors = false;
+        try
+        {
+            if (!LikeOperator.LikeString(Declarer.startPath, "*Debug", CompareMethod.Binary))
+            {
+                ProjectData.ClearProjectError();
+                handleErrors = true;
+            }
+            SelfService.DTCalculate("CONV", false);
         }
         catch (Exception ex) when (handleErrors)
         {

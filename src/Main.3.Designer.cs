@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Windows.Forms;
 
 
-[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 public partial class Main : System.Windows.Forms.Form
 {
     [DebuggerStepThrough()]

@@ -73,6 +73,29 @@ public partial class Main : System.Windows.Forms.Form
         }
     }
 
+    private void nud5D_ValueChanged(System.Object sender, System.EventArgs e)
+    {
+        bool trapErrors = false;
+        try
+        {
+            if (!Operators.LikeString(Declarer.startPath, "*Debug", Microsoft.VisualBasic.CompareMethod.Binary))
+            {
+                trapErrors = true;
+            }
+            if (_calculating == false)
+            {
+                // A day count sets the seconds and the date from 1970-01-01.
+                _calculating = true;
+                nud5S.Value = nud5D.Value * 24M * 60M * 60M;
+                dtp5.Value = new DateTime(1970, 1, 1).AddDays(Convert.ToDouble(nud5D.Value));
+                _calculating = false;
+            }
+        }
+        catch (Exception ex) when (trapErrors)
+        {
+        }
+    }
+
     private void bCopy_Click(System.Object sender, System.EventArgs e)
     {
         bool trapErrors = false;
@@ -605,6 +628,7 @@ public partial class Main : System.Windows.Forms.Form
                         SelfService.WaitPrompt(SelfService.GetWord("check_update"), ref promptForm, ref promptLabel);
                         lProgress = promptLabel;
                         // checking....
+                        SelfService.CheckLatestVer();
 
                         promptForm = this;
                         promptLabel = lProgress;

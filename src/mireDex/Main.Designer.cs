@@ -1,5 +1,3 @@
-namespace mireDex
-{
     public partial class Main : global::System.Windows.Forms.Form
     {
         internal virtual global::System.Windows.Forms.Button b2From
@@ -163,14 +161,14 @@ namespace mireDex
             [global::System.Diagnostics.DebuggerHidden()]
             get
             {
-                return dq;
+                return _p7;
             }
 
             [global::System.Diagnostics.DebuggerHidden()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                dq = value;
+                _p7 = value;
             }
         }
 
@@ -361,14 +359,14 @@ namespace mireDex
             [global::System.Diagnostics.DebuggerHidden()]
             get
             {
-                return dr;
+                return _l7Weekends;
             }
 
             [global::System.Diagnostics.DebuggerHidden()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                dr = value;
+                _l7Weekends = value;
             }
         }
 
@@ -403,14 +401,14 @@ namespace mireDex
             [global::System.Diagnostics.DebuggerHidden()]
             get
             {
-                return ds;
+                return _p1Opt;
             }
 
             [global::System.Diagnostics.DebuggerHidden()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                ds = value;
+                _p1Opt = value;
             }
         }
 
@@ -419,14 +417,14 @@ namespace mireDex
             [global::System.Diagnostics.DebuggerHidden()]
             get
             {
-                return du;
+                return _rb1Weekends;
             }
 
             [global::System.Diagnostics.DebuggerHidden()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                du = value;
+                _rb1Weekends = value;
             }
         }
 
@@ -565,14 +563,14 @@ namespace mireDex
             [global::System.Diagnostics.DebuggerHidden()]
             get
             {
-                return dv;
+                return _tb6ResultD;
             }
 
             [global::System.Diagnostics.DebuggerHidden()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                dv = value;
+                _tb6ResultD = value;
             }
         }
 
@@ -581,14 +579,14 @@ namespace mireDex
             [global::System.Diagnostics.DebuggerHidden()]
             get
             {
-                return dw;
+                return _tb6ResultC;
             }
 
             [global::System.Diagnostics.DebuggerHidden()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                dw = value;
+                _tb6ResultC = value;
             }
         }
 
@@ -649,14 +647,14 @@ namespace mireDex
             [global::System.Diagnostics.DebuggerHidden()]
             get
             {
-                return dx;
+                return _tsmiHVT;
             }
 
             [global::System.Diagnostics.DebuggerHidden()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                dx = value;
+                _tsmiHVT = value;
             }
         }
 
@@ -1206,4 +1204,3 @@ namespace mireDex
             }
         }
     }
-}

@@ -4,17 +4,11 @@ using System.Resources;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using System.Windows.Forms;
-using LorsaRix.Core;
-using LorsaRix.Core.IO;
 using lorsaRix_Date_Time_Calculator.My;
 using lorsaRix_Date_Time_Calculator.My.Resources;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using My = lorsaRix_Date_Time_Calculator.My;
 
-namespace LorsaRix.DateTimeCalculator
-{
-    [DesignerGenerated()]
     public partial class Main : Form
     {
         public void LoadLangText()
@@ -926,4 +920,3 @@ namespace LorsaRix.DateTimeCalculator
             }
         }
     }
-}

@@ -3,16 +3,12 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
 
-namespace lorsaRix_Date_Time_Calculator.v1
-{
     public partial class Main : Form
     {
 
         internal virtual Label lM2 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
 
         internal virtual Label lY2 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
-
-        private RadioButton _rb3;
 
         internal virtual RadioButton rb3
         {
@@ -36,8 +32,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
         }
 
         internal virtual Panel p3 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
-
-        private TextBox _tb3Weekdays;
 
         internal virtual TextBox tb3Weekdays
         {
@@ -64,8 +58,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
 
         internal virtual GroupBox gb3 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
 
-        private TextBox _tb3Sat;
-
         internal virtual TextBox tb3Sat
         {
             get
@@ -86,8 +78,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
                     obj.GotFocus += e;
             }
         }
-
-        private TextBox _tb3Fri;
 
         internal virtual TextBox tb3Fri
         {
@@ -110,8 +100,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
             }
         }
 
-        private TextBox _tb3Thur;
-
         internal virtual TextBox tb3Thur
         {
             get
@@ -132,8 +120,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
                     obj.GotFocus += e;
             }
         }
-
-        private TextBox _tb3Wed;
 
         internal virtual TextBox tb3Wed
         {
@@ -156,8 +142,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
             }
         }
 
-        private TextBox _tb3Tues;
-
         internal virtual TextBox tb3Tues
         {
             get
@@ -179,8 +163,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
             }
         }
 
-        private TextBox _tb3Mon;
-
         internal virtual TextBox tb3Mon
         {
             get
@@ -201,8 +183,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
                     obj.GotFocus += e;
             }
         }
-
-        private TextBox _tb3Sun;
 
         internal virtual TextBox tb3Sun
         {
@@ -243,8 +223,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
 
         internal virtual Label lFrom3 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
 
-        private DateTimePicker _dtp3To;
-
         internal virtual DateTimePicker dtp3To
         {
             get
@@ -266,8 +244,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
             }
         }
 
-        private DateTimePicker _dtp3From;
-
         internal virtual DateTimePicker dtp3From
         {
             get
@@ -288,8 +264,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
                     obj.ValueChanged += e;
             }
         }
-
-        private TextBox _tb3Weekends;
 
         internal virtual TextBox tb3Weekends
         {
@@ -322,8 +296,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
 
         internal virtual Label lD5 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
 
-        private NumericUpDown _nud5S;
-
         internal virtual NumericUpDown nud5S
         {
             get
@@ -344,8 +316,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
                     obj.ValueChanged += e;
             }
         }
-
-        private NumericUpDown _nud5D;
 
         internal virtual NumericUpDown nud5D
         {
@@ -370,8 +340,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
 
         internal virtual Label lDate5 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
 
-        private DateTimePicker _dtp5;
-
         internal virtual DateTimePicker dtp5
         {
             get
@@ -392,8 +360,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
                     obj.ValueChanged += e;
             }
         }
-
-        private RadioButton _rb4;
 
         internal virtual RadioButton rb4
         {
@@ -420,8 +386,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
 
         internal virtual Label lS4 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
 
-        private NumericUpDown _nud4S;
-
         internal virtual NumericUpDown nud4S
         {
             get
@@ -444,8 +408,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
         }
 
         internal virtual Label lMi4 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
-
-        private NumericUpDown _nud4Mi;
 
         internal virtual NumericUpDown nud4Mi
         {
@@ -470,8 +432,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
 
         internal virtual Label lH4 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
 
-        private NumericUpDown _nud4H;
-
         internal virtual NumericUpDown nud4H
         {
             get
@@ -494,8 +454,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
         }
 
         internal virtual Label lD4 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
-
-        private NumericUpDown _nud4D;
 
         internal virtual NumericUpDown nud4D
         {
@@ -520,8 +478,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
 
         internal virtual Label lW4 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
 
-        private NumericUpDown _nud4W;
-
         internal virtual NumericUpDown nud4W
         {
             get
@@ -544,8 +500,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
         }
 
         internal virtual Label lM4 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
-
-        private NumericUpDown _nud4Mo;
 
         internal virtual NumericUpDown nud4Mo
         {
@@ -570,8 +524,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
 
         internal virtual Label lY4 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
 
-        private NumericUpDown _nud4Y;
-
         internal virtual NumericUpDown nud4Y
         {
             get
@@ -592,8 +544,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
                     obj.ValueChanged += e;
             }
         }
-
-        private TextBox _tb4S;
 
         internal virtual TextBox tb4S
         {
@@ -616,8 +566,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
             }
         }
 
-        private TextBox _tb4Mi;
-
         internal virtual TextBox tb4Mi
         {
             get
@@ -638,8 +586,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
                     obj.GotFocus += e;
             }
         }
-
-        private TextBox _tb4H;
 
         internal virtual TextBox tb4H
         {
@@ -662,8 +608,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
             }
         }
 
-        private TextBox _tb4D;
-
         internal virtual TextBox tb4D
         {
             get
@@ -684,8 +628,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
                     obj.GotFocus += e;
             }
         }
-
-        private TextBox _tb4W;
 
         internal virtual TextBox tb4W
         {
@@ -708,8 +650,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
             }
         }
 
-        private TextBox _tb4Mo;
-
         internal virtual TextBox tb4Mo
         {
             get
@@ -730,8 +670,6 @@ namespace lorsaRix_Date_Time_Calculator.v1
                     obj.GotFocus += e;
             }
         }
-
-        private TextBox _tb4Y;
 
         internal virtual TextBox tb4Y
         {
@@ -758,4 +696,3 @@ namespace lorsaRix_Date_Time_Calculator.v1
 
         internal virtual Label lMi42 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
     }
-}
