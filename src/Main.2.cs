@@ -450,7 +450,7 @@ public partial class Main
                 handleErrors = true;
             }
             // Languages live in the langs folder beside the program.
-            Declarer.startPath = Application.StartupPath;
+            Declarer.startPath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
             SelfService.UpgradeSettings();
             var settings = My.MySettingsProperty.Settings;
             Declarer.xd.Load(Declarer.startPath + @"\langs\" + settings.lang + ".xml");

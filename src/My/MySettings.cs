@@ -8,12 +8,16 @@ namespace lorsaRix_Date_Time_Calculator.My
         public static MySettings Default { get; } = (MySettings)Synchronized(new MySettings());
 
         /// <summary>
-        /// Mono writes a user setting that was never read as empty, so each one is read first.
+        /// Mono writes a user setting that still holds its default as empty, so each one is set
+        /// to its own value first.
         /// </summary>
         public override void Save()
         {
             foreach (SettingsProperty property in Properties)
-                _ = this[property.Name];
+            {
+                if (property.Attributes[typeof(UserScopedSettingAttribute)] is not null)
+                    this[property.Name] = this[property.Name];
+            }
             base.Save();
         }
 
