@@ -29,8 +29,12 @@ static class App
     public static void Call(string handler, params object[] args) =>
         typeof(Main).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Main, args);
 
-    public static void Click(ToolStripItem item) =>
-        Call(item.Owner.Name + "_ItemClicked", item.Owner, new ToolStripItemClickedEventArgs(item));
+    public static void Click(ToolStripItem item)
+    {
+        var menu = item.Owner;
+        string name = menu == Main.cmsHelp ? "cmsHelp" : menu == Main.cmsLicense ? "cmsLicense" : "cmsLangs";
+        Call(name + "_ItemClicked", menu, new ToolStripItemClickedEventArgs(item));
+    }
 
     /// <summary>Runs an action, answering the first dialog of type T that it opens.</summary>
     public static void WithDialog<T>(Action open, Action<T> answer) where T : Form
