@@ -28,7 +28,7 @@ namespace LorsaRix.Common.Gui
     {
         public frmRegistration(LicensingLibrary library)
         {
-            Text = library.ProductName;
+            Text = "Registration";
             var key = new TextBox { Name = "tbKey", Location = new Point(12, 12), Width = 336 };
             var status = new Label { Name = "lStatus", AutoSize = true, Location = new Point(12, 44), Text = "Enter your licence key." };
             var register = new Button { Name = "bRegister", Text = "Register", Location = new Point(12, 72) };

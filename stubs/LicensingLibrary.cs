@@ -5,10 +5,7 @@ namespace LorsaRix.Licensing
     {
         public LicensingLibrary(string productCode, string productName, string webSite, string user, string key)
         {
-            ProductName = productName;
         }
-
-        public string ProductName { get; }
 
         public int TrialDays { get; set; }
 

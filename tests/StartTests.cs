@@ -8,6 +8,8 @@ public class StartTests
     [Fact]
     public void StartShowsTheDefaultMainInEnglishOnModuleOneWithAResult()
     {
+        // A disposed default form is made anew on the next read, so this is a fresh start.
+        My.MyProject.Forms.Main.Dispose();
         var main = App.Main;
         Assert.Same(My.MyProject.Forms.Main, main);
         Assert.Equal("lorsaRix Date Time Calculator", main.Text);
