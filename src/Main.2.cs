@@ -471,12 +471,11 @@ public partial class Main
                 cb6TZC.Items.Add(zone.DisplayName);
                 cb6TZD.Items.Add(zone.DisplayName);
             }
-            string tzA = settings.compareTZA, tzB = settings.compareTZB, tzC = settings.compareTZC, tzD = settings.compareTZD;
             cb6BaseTZ.Text = settings.baseTZ.Length > 0 ? settings.baseTZ : local;
-            cb6TZA.Text = tzA.Length > 0 ? tzA : local;
-            cb6TZB.Text = tzB.Length > 0 ? tzB : local;
-            cb6TZC.Text = tzC.Length > 0 ? tzC : local;
-            cb6TZD.Text = tzD.Length > 0 ? tzD : local;
+            cb6TZA.Text = settings.compareTZA.Length > 0 ? settings.compareTZA : local;
+            cb6TZB.Text = settings.compareTZB.Length > 0 ? settings.compareTZB : local;
+            cb6TZC.Text = settings.compareTZC.Length > 0 ? settings.compareTZC : local;
+            cb6TZD.Text = settings.compareTZD.Length > 0 ? settings.compareTZD : local;
             rbModules_CheckedChanged(rb1, e);
         }
         catch (Exception ex) when (handleErrors)
