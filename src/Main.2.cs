@@ -494,7 +494,9 @@ public partial class Main
                 ProjectData.ClearProjectError();
                 handleErrors = true;
             }
-            // Every module starts from now and shows its result before its panel is first opened.
+            // Every module starts from now and shows its result before its panel is first opened:
+            // each new picker value recomputes its module, and the converter, which has no picker,
+            // is computed here.
             DateTime now = DateAndTime.Now;
             dtp1Date.Value = now;
             dtp1Time.Value = now;
@@ -507,12 +509,7 @@ public partial class Main
             dtp5.Value = now;
             dtp6Date.Value = now;
             dtp6Time.Value = now;
-            SelfService.DTCalculate("DT", false);
-            SelfService.DTCalculate("DIFF", false);
-            SelfService.DTCalculate("WEEK", false);
             SelfService.DTCalculate("CONV", false);
-            SelfService.DTCalculate("TZ", true);
-            dtp5_ValueChanged(dtp5, e);
         }
         catch (Exception ex) when (handleErrors)
         {
