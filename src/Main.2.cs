@@ -612,7 +612,12 @@ public partial class Main
                     break;
                 case "b7ResetWeekends":
                     SelfService.InitSettings();
+                    // The boxes are loaded with the guard down, so Weekends_CheckedChanged does not
+                    // save them half-applied.
+                    bool activated = _activated;
+                    _activated = false;
                     LoadSettings();
+                    _activated = activated;
                     break;
             }
         }

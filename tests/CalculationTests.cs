@@ -62,7 +62,14 @@ public class CalculationTests
         main.nud1D.Value = 2m;
         Assert.Equal(Strings.Format(new DateTime(2024, 1, 7), "Long Date"), main.tb1Result.Text);
 
-        settings.weekends = "56";                      // Friday and Saturday
+        // Friday and Saturday, ticked in Options as a user does in the activated window.
+        App.Call("Me_Activated", main, EventArgs.Empty);
+        main.rb7.Checked = true;
+        main.cb7Sun.Checked = false;
+        main.cb7Fri.Checked = true;
+        main.cb7Sat.Checked = true;
+        Assert.Equal("56", settings.weekends);
+        main.rb1.Checked = true;
         main.rb1Weekdays.Checked = true;
         main.nud1D.Value = 1m;
         Assert.Equal(Strings.Format(new DateTime(2024, 1, 7), "Long Date"), main.tb1Result.Text);
@@ -74,6 +81,7 @@ public class CalculationTests
         main.b7ResetWeekends.PerformClick();
         Assert.Equal("06", settings.weekends);
         Assert.True(main.cb7Sun.Checked && main.cb7Sat.Checked && !main.cb7Fri.Checked);
+        App.Call("Me_Deactivate", main, EventArgs.Empty);
     }
 
     [Fact]
