@@ -15,7 +15,7 @@ internal sealed class SelfService
     {
         var sLatestVer = string.Empty;
 
-        var client = new WebClient();
+        using var client = new WebClient();
         var sCannotConnect = GetWord("cannot_connect") + "\r\n\r\n" + GetWord("set_proxy");
         try
         {
