@@ -26,7 +26,7 @@ internal sealed class SelfService
             {
                 // Any version string that differs from the running one counts as newer. There is
                 // no ordering comparison.
-                if (sLatestVer != "1.2")
+                if (sLatestVer != Declarer.MAIN_VER)
                 {
                     if (Interaction.MsgBox(GetWord("new_ver_found"), MsgBoxStyle.OkCancel | MsgBoxStyle.Question | MsgBoxStyle.MsgBoxSetForeground, null) == MsgBoxResult.Ok)
                     {
@@ -70,8 +70,6 @@ internal sealed class SelfService
         catch (Exception e)
         {
             ProjectData.SetProjectError(e);
-            Exception ex;
-            ex = e;
             if (!silent)
             {
                 Interaction.MsgBox(sCannotConnect, MsgBoxStyle.Exclamation, null);
@@ -89,30 +87,30 @@ internal sealed class SelfService
     /// <param name="refreshList">True: Refresh the list; Only works when calcType is "TZ"</param>
     public static void DTCalculate(string calcType, bool refreshList = false)
     {
-        var refObject = My.MyProject.Forms.Main;
+        var form = My.MyProject.Forms.Main;
         switch (calcType ?? "")
         {
             case "DT":
                 {
                     try
                     {
-                        if (refObject.rb1Calendar.Checked)
+                        if (form.rb1Calendar.Checked)
                         {
                             // The day comes from the date picker and the clock time from the time
                             // picker, because each picker holds only one half.
-                            var dt = new DateTime(refObject.dtp1Date.Value.Year, refObject.dtp1Date.Value.Month, refObject.dtp1Date.Value.Day, refObject.dtp1Time.Value.Hour, refObject.dtp1Time.Value.Minute, refObject.dtp1Time.Value.Second);
+                            var dt = new DateTime(form.dtp1Date.Value.Year, form.dtp1Date.Value.Month, form.dtp1Date.Value.Day, form.dtp1Time.Value.Hour, form.dtp1Time.Value.Minute, form.dtp1Time.Value.Second);
                             // Years and months are treated as fixed averages rather than calendar
                             // steps: a year is 365.25 days and a month is 30.4375 days. For
                             // example, 1 year plus 1 month adds 31,557,600 + 2,629,800 =
                             // 34,187,400 s, whatever the start date.
-                            double sec = Conversion.Val(refObject.nud1Y.Value) * 365.25d * 24d * 3600d + Conversion.Val(refObject.nud1Mo.Value) * 30.4375d * 24d * 3600d + Conversion.Val(refObject.nud1W.Value * 7m * 24m * 3600m) + Conversion.Val(refObject.nud1D.Value * 24m * 3600m) + Conversion.Val(refObject.nud1H.Value * 3600m) + Conversion.Val(refObject.nud1Mi.Value * 60m) + Conversion.Val(refObject.nud1S.Value);
+                            double sec = Conversion.Val(form.nud1Y.Value) * 365.25d * 24d * 3600d + Conversion.Val(form.nud1Mo.Value) * 30.4375d * 24d * 3600d + Conversion.Val(form.nud1W.Value * 7m * 24m * 3600m) + Conversion.Val(form.nud1D.Value * 24m * 3600m) + Conversion.Val(form.nud1H.Value * 3600m) + Conversion.Val(form.nud1Mi.Value * 60m) + Conversion.Val(form.nud1S.Value);
 
                             // Subtracting uses the same seconds total with its sign flipped. A
                             // result before DateTime.MinValue or after MaxValue throws, and the
                             // catch below reports that.
-                            dt = dt.AddSeconds(Conversions.ToDouble(Interaction.IIf(refObject.rb1Add.Checked, sec, 0d - sec)));
+                            dt = dt.AddSeconds(Conversions.ToDouble(Interaction.IIf(form.rb1Add.Checked, sec, 0d - sec)));
 
-                            refObject.tb1Result.Text = Strings.Format(dt, "Long Date") + " " + Strings.Format(dt, "Long Time");
+                            form.tb1Result.Text = Strings.Format(dt, "Long Date") + " " + Strings.Format(dt, "Long Time");
                         }
                         else
                         {
@@ -120,16 +118,16 @@ internal sealed class SelfService
                             // The start date itself is never counted. j rises only on days that
                             // match the chosen kind, so the loop ends on the nth matching day.
                             // When nud1D is 0 the start date is returned unchanged.
-                            var dt = refObject.dtp1Date.Value;
+                            var dt = form.dtp1Date.Value;
                             int j = 0;
-                            while (j != Convert.ToInt32(refObject.nud1D.Value))
+                            while (j != Convert.ToInt32(form.nud1D.Value))
                             {
-                                dt = dt.AddDays(Conversions.ToDouble(Interaction.IIf(refObject.rb1Add.Checked, 1, -1)));
+                                dt = dt.AddDays(Conversions.ToDouble(Interaction.IIf(form.rb1Add.Checked, 1, -1)));
                                 // The weekends setting holds DayOfWeek numbers as digit
                                 // characters, with Sunday as 0 and Saturday as 6. InitSettings
                                 // stores "06", which marks Sunday and Saturday. In working-day
                                 // mode, a day counts only when its digit is absent.
-                                if (refObject.rb1Weekdays.Checked)
+                                if (form.rb1Weekdays.Checked)
                                 {
 
                                     switch (dt.DayOfWeek)
@@ -272,13 +270,12 @@ internal sealed class SelfService
                                 }
                             }
 
-                            refObject.tb1Result.Text = Strings.Format(dt, "Long Date");
+                            form.tb1Result.Text = Strings.Format(dt, "Long Date");
                         }
                     }
-                    catch (Exception ey)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ey);
-                        var argex = ey;
+                        ProjectData.SetProjectError(ex);
                         Interaction.MsgBox(GetWord("out_range"), MsgBoxStyle.Exclamation, null);
                         ProjectData.ClearProjectError();
                     }
@@ -289,23 +286,19 @@ internal sealed class SelfService
                 {
                     try
                     {
-                        {
-                            var withBlock = refObject;
-                            double sec = Conversion.Val(withBlock.nud4Y.Value) * 365.25d * 24d * 3600d + Conversion.Val(withBlock.nud4Mo.Value) * 30.4375d * 24d * 3600d + Conversion.Val(withBlock.nud4W.Value * 3600m * 24m * 7m) + Conversion.Val(withBlock.nud4D.Value * 3600m * 24m) + Conversion.Val(withBlock.nud4H.Value * 3600m) + Conversion.Val(withBlock.nud4Mi.Value * 60m) + Conversion.Val(withBlock.nud4S.Value);
+                        double sec = Conversion.Val(form.nud4Y.Value) * 365.25d * 24d * 3600d + Conversion.Val(form.nud4Mo.Value) * 30.4375d * 24d * 3600d + Conversion.Val(form.nud4W.Value * 3600m * 24m * 7m) + Conversion.Val(form.nud4D.Value * 3600m * 24m) + Conversion.Val(form.nud4H.Value * 3600m) + Conversion.Val(form.nud4Mi.Value * 60m) + Conversion.Val(form.nud4S.Value);
 
-                            withBlock.tb4Y.Text = Strings.Format(sec / 3600d / 24d / 365.25d, "#,0.###").ToString();
-                            withBlock.tb4Mo.Text = Strings.Format(sec / 3600d / 24d / 30.4375d, "#,0.##").ToString();
-                            withBlock.tb4W.Text = Strings.Format(sec / 3600d / 24d / 7d, "#,0.#").ToString();
-                            withBlock.tb4D.Text = Strings.Format(sec / 3600d / 24d, "#,0.#").ToString();
-                            withBlock.tb4H.Text = Strings.Format(sec / 3600d, "#,0.#").ToString();
-                            withBlock.tb4Mi.Text = Strings.Format(sec / 60d, "#,0.#").ToString();
-                            withBlock.tb4S.Text = Strings.Format(sec, "#,0").ToString();
-                        }
+                        form.tb4Y.Text = Strings.Format(sec / 3600d / 24d / 365.25d, "#,0.###");
+                        form.tb4Mo.Text = Strings.Format(sec / 3600d / 24d / 30.4375d, "#,0.##");
+                        form.tb4W.Text = Strings.Format(sec / 3600d / 24d / 7d, "#,0.#");
+                        form.tb4D.Text = Strings.Format(sec / 3600d / 24d, "#,0.#");
+                        form.tb4H.Text = Strings.Format(sec / 3600d, "#,0.#");
+                        form.tb4Mi.Text = Strings.Format(sec / 60d, "#,0.#");
+                        form.tb4S.Text = Strings.Format(sec, "#,0");
                     }
-                    catch (Exception fb)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(fb);
-                        var argex1 = fb;
+                        ProjectData.SetProjectError(ex);
                         Interaction.MsgBox(GetWord("out_range_sou"), MsgBoxStyle.Exclamation, null);
                         ProjectData.ClearProjectError();
                     }
@@ -316,8 +309,8 @@ internal sealed class SelfService
                 {
                     try
                     {
-                        var dtFrom = new DateTime(refObject.dtp2DateFrom.Value.Year, refObject.dtp2DateFrom.Value.Month, refObject.dtp2DateFrom.Value.Day, refObject.dtp2TimeFrom.Value.Hour, refObject.dtp2TimeFrom.Value.Minute, refObject.dtp2TimeFrom.Value.Second);
-                        var dtTo = new DateTime(refObject.dtp2DateTo.Value.Year, refObject.dtp2DateTo.Value.Month, refObject.dtp2DateTo.Value.Day, refObject.dtp2TimeTo.Value.Hour, refObject.dtp2TimeTo.Value.Minute, refObject.dtp2TimeTo.Value.Second);
+                        var dtFrom = new DateTime(form.dtp2DateFrom.Value.Year, form.dtp2DateFrom.Value.Month, form.dtp2DateFrom.Value.Day, form.dtp2TimeFrom.Value.Hour, form.dtp2TimeFrom.Value.Minute, form.dtp2TimeFrom.Value.Second);
+                        var dtTo = new DateTime(form.dtp2DateTo.Value.Year, form.dtp2DateTo.Value.Month, form.dtp2DateTo.Value.Day, form.dtp2TimeTo.Value.Hour, form.dtp2TimeTo.Value.Minute, form.dtp2TimeTo.Value.Second);
                         // The difference is counted in whole seconds from the date and time
                         // pickers combined, so it is negative when "To" is earlier than "From".
                         double dDif = DateAndTime.DateDiff(DateInterval.Second, dtFrom, dtTo);
@@ -325,13 +318,13 @@ internal sealed class SelfService
                         // Years and months here use the same average lengths as the duration
                         // calculation: 365.25 days and 30.4375 days. 1 year is therefore
                         // 31,557,600 s, and 1 month is one twelfth of that.
-                        refObject.tb2Y.Text = Strings.Format(dDif / 3600d / 24d / 365.25d, "#,0.###").ToString();
-                        refObject.tb2Mo.Text = Strings.Format(dDif / 3600d / 24d / 30.4375d, "#,0.##").ToString();
-                        refObject.tb2W.Text = Strings.Format(dDif / 3600d / 24d / 7d, "#,0.#").ToString();
-                        refObject.tb2D.Text = Strings.Format(dDif / 3600d / 24d, "#,0.#").ToString();
-                        refObject.tb2H.Text = Strings.Format(dDif / 3600d, "#,0.#").ToString();
-                        refObject.tb2Mi.Text = Strings.Format(dDif / 60d, "#,0.#").ToString();
-                        refObject.tb2S.Text = Strings.Format(dDif, "#,0").ToString();
+                        form.tb2Y.Text = Strings.Format(dDif / 3600d / 24d / 365.25d, "#,0.###");
+                        form.tb2Mo.Text = Strings.Format(dDif / 3600d / 24d / 30.4375d, "#,0.##");
+                        form.tb2W.Text = Strings.Format(dDif / 3600d / 24d / 7d, "#,0.#");
+                        form.tb2D.Text = Strings.Format(dDif / 3600d / 24d, "#,0.#");
+                        form.tb2H.Text = Strings.Format(dDif / 3600d, "#,0.#");
+                        form.tb2Mi.Text = Strings.Format(dDif / 60d, "#,0.#");
+                        form.tb2S.Text = Strings.Format(dDif, "#,0");
 
                         long dY = checked((long)Math.Round(Conversion.Int(Math.Abs(dDif) / 3600d / 24d / 365.25d)));
                         // The difference is split greedily into years, months, weeks, days, hours,
@@ -340,46 +333,45 @@ internal sealed class SelfService
                         // example, 40,000,000 s gives 1 year with 8,442,400 s left, then 3 months
                         // with 552,000 s left, then 0 weeks, 6 days, 9 hours, 20 minutes and 0
                         // seconds.
-                        double iMima = Math.Abs(dDif) % 31_557_600d;
-                        long dMo = checked((long)Math.Round(Conversion.Int(Math.Abs(iMima) / 3600d / 24d / 30.4375d)));
+                        double remainder = Math.Abs(dDif) % 31_557_600d;
+                        long dMo = checked((long)Math.Round(Conversion.Int(Math.Abs(remainder) / 3600d / 24d / 30.4375d)));
                         // The remainder after months is always below 2,629,800 s, which is about
                         // 4.35 weeks. So dW ranges from 0 to 4.
-                        iMima = Math.Abs(iMima) % 2_629_800d;
-                        long dW = checked((long)Math.Round(Conversion.Int(Math.Abs(iMima) / 3600d / 24d / 7d)));
-                        iMima = Math.Abs(iMima) % 604_800d;
-                        long dD = checked((long)Math.Round(Conversion.Int(Math.Abs(iMima) / 3600d / 24d)));
-                        iMima %= 86_400d;
-                        long dH = checked((long)Math.Round(Conversion.Int(Math.Abs(iMima) / 3600d)));
-                        iMima = Math.Abs(iMima) % 3_600d;
-                        long dMi = checked((long)Math.Round(Conversion.Int(Math.Abs(iMima) / 60d)));
+                        remainder = Math.Abs(remainder) % 2_629_800d;
+                        long dW = checked((long)Math.Round(Conversion.Int(Math.Abs(remainder) / 3600d / 24d / 7d)));
+                        remainder = Math.Abs(remainder) % 604_800d;
+                        long dD = checked((long)Math.Round(Conversion.Int(Math.Abs(remainder) / 3600d / 24d)));
+                        remainder %= 86_400d;
+                        long dH = checked((long)Math.Round(Conversion.Int(Math.Abs(remainder) / 3600d)));
+                        remainder = Math.Abs(remainder) % 3_600d;
+                        long dMi = checked((long)Math.Round(Conversion.Int(Math.Abs(remainder) / 60d)));
                         // Seconds are rounded rather than truncated, because the whole difference
                         // is already a whole number of seconds from DateDiff.
-                        int dSec = checked((int)Math.Round(Math.Abs(iMima) % 60d));
+                        int dSec = checked((int)Math.Round(Math.Abs(remainder) % 60d));
 
-                        refObject.tb2Integ.Text = Conversions.ToString(Interaction.IIf(dY != 0L, dY + " " + GetWord("years"), "")) + Conversions.ToString(Interaction.IIf(dMo != 0L, " " + dMo + " " + GetWord("months2"), ""));
-                        refObject.tb2Integ.Text += Conversions.ToString(Interaction.IIf(dW != 0L, " " + dW + " " + GetWord("weeks"), ""));
-                        refObject.tb2Integ.Text += Conversions.ToString(Interaction.IIf(dD != 0L, " " + dD + " " + GetWord("days"), ""));
-                        refObject.tb2Integ.Text += Conversions.ToString(Interaction.IIf(dH != 0L, " " + dH + " " + GetWord("hours"), ""));
-                        refObject.tb2Integ.Text += Conversions.ToString(Interaction.IIf(dMi != 0L, " " + dMi + " " + GetWord("mins2"), ""));
+                        form.tb2Integ.Text = Conversions.ToString(Interaction.IIf(dY != 0L, dY + " " + GetWord("years"), "")) + Conversions.ToString(Interaction.IIf(dMo != 0L, " " + dMo + " " + GetWord("months2"), ""));
+                        form.tb2Integ.Text += Conversions.ToString(Interaction.IIf(dW != 0L, " " + dW + " " + GetWord("weeks"), ""));
+                        form.tb2Integ.Text += Conversions.ToString(Interaction.IIf(dD != 0L, " " + dD + " " + GetWord("days"), ""));
+                        form.tb2Integ.Text += Conversions.ToString(Interaction.IIf(dH != 0L, " " + dH + " " + GetWord("hours"), ""));
+                        form.tb2Integ.Text += Conversions.ToString(Interaction.IIf(dMi != 0L, " " + dMi + " " + GetWord("mins2"), ""));
                         // The sign is applied separately below, so every breakdown field is built
                         // from the absolute difference.
-                        refObject.tb2Integ.Text += Conversions.ToString(Interaction.IIf(dSec != 0.0, " " + dSec + " " + GetWord("secs"), ""));
+                        form.tb2Integ.Text += Conversions.ToString(Interaction.IIf(dSec != 0.0, " " + dSec + " " + GetWord("secs"), ""));
                         // A zero difference replaces the breakdown, which would otherwise be
                         // empty. A negative difference gets one leading minus for the whole
                         // phrase, after trimming the space that each part adds in front of itself.
                         if (dDif == 0L)
                         {
-                            refObject.tb2Integ.Text = GetWord("no_diff");
+                            form.tb2Integ.Text = GetWord("no_diff");
                         }
                         else if (dDif < 0L)
                         {
-                            refObject.tb2Integ.Text = '-' + refObject.tb2Integ.Text.Trim();
+                            form.tb2Integ.Text = '-' + form.tb2Integ.Text.Trim();
                         }
                     }
-                    catch (Exception fp)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(fp);
-                        var argex2 = fp;
+                        ProjectData.SetProjectError(ex);
                         Interaction.MsgBox(GetWord("from_to_out"), MsgBoxStyle.Exclamation, null);
                         ProjectData.ClearProjectError();
                     }
@@ -390,45 +382,42 @@ internal sealed class SelfService
                 {
                     try
                     {
-                        {
-                            var withBlock4 = refObject;
-                            // Every box is reset before counting, so a failed range leaves zeros
-                            // rather than figures from the previous run.
-                            withBlock4.tb3Sun.Text = "0";
-                            withBlock4.tb3Mon.Text = "0";
-                            withBlock4.tb3Tues.Text = "0";
-                            withBlock4.tb3Wed.Text = "0";
-                            withBlock4.tb3Thur.Text = "0";
-                            withBlock4.tb3Fri.Text = "0";
-                            withBlock4.tb3Sat.Text = "0";
-                            withBlock4.tb3Weekdays.Text = "0";
-                            withBlock4.tb3Weekends.Text = "0";
-                            withBlock4.tb3Calendar.Text = "0";
-                        }
+                        // Every box is reset before counting, so a failed range leaves zeros
+                        // rather than figures from the previous run.
+                        form.tb3Sun.Text = "0";
+                        form.tb3Mon.Text = "0";
+                        form.tb3Tues.Text = "0";
+                        form.tb3Wed.Text = "0";
+                        form.tb3Thur.Text = "0";
+                        form.tb3Fri.Text = "0";
+                        form.tb3Sat.Text = "0";
+                        form.tb3Weekdays.Text = "0";
+                        form.tb3Weekends.Text = "0";
+                        form.tb3Calendar.Text = "0";
 
                         DateTime dt;
                         DateTime dtE;
                         // The two ends are swapped when needed, so counting always runs forward
                         // from the earlier day.
-                        if (DateAndTime.DateDiff(DateInterval.Day, refObject.dtp3From.Value, refObject.dtp3To.Value) >= 0)
+                        if (DateAndTime.DateDiff(DateInterval.Day, form.dtp3From.Value, form.dtp3To.Value) >= 0)
                         {
-                            dt = refObject.dtp3From.Value;
-                            dtE = refObject.dtp3To.Value;
+                            dt = form.dtp3From.Value;
+                            dtE = form.dtp3To.Value;
                         }
                         else
                         {
-                            dt = refObject.dtp3To.Value;
-                            dtE = refObject.dtp3From.Value;
+                            dt = form.dtp3To.Value;
+                            dtE = form.dtp3From.Value;
                         }
 
-                        long i1 = 0L;
-                        long j = 0L;
-                        long k = 0L;
-                        long l = 0L;
-                        long m = 0L;
-                        long n = 0L;
-                        long o = 0L;
-                        long p = 0L;
+                        long sundays = 0L;
+                        long mondays = 0L;
+                        long tuesdays = 0L;
+                        long wednesdays = 0L;
+                        long thursdays = 0L;
+                        long fridays = 0L;
+                        long saturdays = 0L;
+                        long weekendDays = 0L;
                         // Both ends are inclusive. The do-while counts the first day even when
                         // From and To are the same day, so the calendar total is never below 1.
                         do
@@ -437,70 +426,70 @@ internal sealed class SelfService
                             {
                                 case DayOfWeek.Sunday:
                                     {
-                                        i1 = checked(i1 + 1L);
+                                        sundays = checked(sundays + 1L);
                                         if (My.MySettingsProperty.Settings.weekends.Contains("0"))
                                         {
-                                            p = checked(p + 1L);
+                                            weekendDays = checked(weekendDays + 1L);
                                         }
 
                                         break;
                                     }
                                 case DayOfWeek.Monday:
                                     {
-                                        j = checked(j + 1L);
+                                        mondays = checked(mondays + 1L);
                                         if (My.MySettingsProperty.Settings.weekends.Contains("1"))
                                         {
-                                            p = checked(p + 1L);
+                                            weekendDays = checked(weekendDays + 1L);
                                         }
 
                                         break;
                                     }
                                 case DayOfWeek.Tuesday:
                                     {
-                                        k = checked(k + 1L);
+                                        tuesdays = checked(tuesdays + 1L);
                                         if (My.MySettingsProperty.Settings.weekends.Contains("2"))
                                         {
-                                            p = checked(p + 1L);
+                                            weekendDays = checked(weekendDays + 1L);
                                         }
 
                                         break;
                                     }
                                 case DayOfWeek.Wednesday:
                                     {
-                                        l = checked(l + 1L);
+                                        wednesdays = checked(wednesdays + 1L);
                                         if (My.MySettingsProperty.Settings.weekends.Contains("3"))
                                         {
-                                            p = checked(p + 1L);
+                                            weekendDays = checked(weekendDays + 1L);
                                         }
 
                                         break;
                                     }
                                 case DayOfWeek.Thursday:
                                     {
-                                        m = checked(m + 1L);
+                                        thursdays = checked(thursdays + 1L);
                                         if (My.MySettingsProperty.Settings.weekends.Contains("4"))
                                         {
-                                            p = checked(p + 1L);
+                                            weekendDays = checked(weekendDays + 1L);
                                         }
 
                                         break;
                                     }
                                 case DayOfWeek.Friday:
                                     {
-                                        n = checked(n + 1L);
+                                        fridays = checked(fridays + 1L);
                                         if (My.MySettingsProperty.Settings.weekends.Contains("5"))
                                         {
-                                            p = checked(p + 1L);
+                                            weekendDays = checked(weekendDays + 1L);
                                         }
 
                                         break;
                                     }
                                 default:
                                     {
-                                        o = checked(o + 1L);
+                                        saturdays = checked(saturdays + 1L);
                                         if (My.MySettingsProperty.Settings.weekends.Contains("6"))
                                         {
-                                            p = checked(p + 1L);
+                                            weekendDays = checked(weekendDays + 1L);
                                         }
 
                                         break;
@@ -510,26 +499,22 @@ internal sealed class SelfService
                             dt = dt.AddDays(1d);
                         }
                         while (DateTime.Compare(dt, dtE) <= 0);
-                        {
-                            var withBlock5 = refObject;
-                            withBlock5.tb3Sun.Text = Strings.Format(i1, "#,0").ToString();
-                            withBlock5.tb3Mon.Text = Strings.Format(j, "#,0").ToString();
-                            withBlock5.tb3Tues.Text = Strings.Format(k, "#,0").ToString();
-                            withBlock5.tb3Wed.Text = Strings.Format(l, "#,0").ToString();
-                            withBlock5.tb3Thur.Text = Strings.Format(m, "#,0").ToString();
-                            withBlock5.tb3Fri.Text = Strings.Format(n, "#,0").ToString();
-                            withBlock5.tb3Sat.Text = Strings.Format(o, "#,0").ToString();
-                            withBlock5.tb3Weekends.Text = Strings.Format(p, "#,0").ToString();
-                            // Working days are whatever is not a configured weekend day, so this
-                            // number plus the weekend count always equals the calendar total.
-                            withBlock5.tb3Weekdays.Text = Strings.Format(checked(i1 + j + k + l + m + n + o - p), "#,0").ToString();
-                            withBlock5.tb3Calendar.Text = Strings.Format(checked(i1 + j + k + l + m + n + o), "#,0").ToString();
-                        }
+                        form.tb3Sun.Text = Strings.Format(sundays, "#,0");
+                        form.tb3Mon.Text = Strings.Format(mondays, "#,0");
+                        form.tb3Tues.Text = Strings.Format(tuesdays, "#,0");
+                        form.tb3Wed.Text = Strings.Format(wednesdays, "#,0");
+                        form.tb3Thur.Text = Strings.Format(thursdays, "#,0");
+                        form.tb3Fri.Text = Strings.Format(fridays, "#,0");
+                        form.tb3Sat.Text = Strings.Format(saturdays, "#,0");
+                        form.tb3Weekends.Text = Strings.Format(weekendDays, "#,0");
+                        // Working days are whatever is not a configured weekend day, so this
+                        // number plus the weekend count always equals the calendar total.
+                        form.tb3Weekdays.Text = Strings.Format(checked(sundays + mondays + tuesdays + wednesdays + thursdays + fridays + saturdays - weekendDays), "#,0");
+                        form.tb3Calendar.Text = Strings.Format(checked(sundays + mondays + tuesdays + wednesdays + thursdays + fridays + saturdays), "#,0");
                     }
-                    catch (Exception gm)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(gm);
-                        var argex3 = gm;
+                        ProjectData.SetProjectError(ex);
                         Interaction.MsgBox(GetWord("from_to_date"), MsgBoxStyle.Exclamation, null);
                         ProjectData.ClearProjectError();
                     }
@@ -555,7 +540,7 @@ internal sealed class SelfService
         // because the conversion call takes Ids.
         foreach (var zone in TimeZoneInfo.GetSystemTimeZones())
         {
-            if (refObject.cb6BaseTZ.Text == zone.DisplayName)
+            if (form.cb6BaseTZ.Text == zone.DisplayName)
             {
                 zoneCurrently = zone.Id;
                 break;
@@ -564,43 +549,43 @@ internal sealed class SelfService
 
         // The entered moment is treated as the wall-clock time in the base zone and converted into
         // each chosen zone.
-        var currentDT = new DateTime(refObject.dtp6Date.Value.Year, refObject.dtp6Date.Value.Month, refObject.dtp6Date.Value.Day, refObject.dtp6Time.Value.Hour, refObject.dtp6Time.Value.Minute, refObject.dtp6Time.Value.Second);
+        var currentDT = new DateTime(form.dtp6Date.Value.Year, form.dtp6Date.Value.Month, form.dtp6Date.Value.Day, form.dtp6Time.Value.Hour, form.dtp6Time.Value.Minute, form.dtp6Time.Value.Second);
         foreach (var zone in TimeZoneInfo.GetSystemTimeZones())
         {
-            if (refObject.cb6TZA.Text == zone.DisplayName)
+            if (form.cb6TZA.Text == zone.DisplayName)
             {
                 var converted = TimeZoneInfo.ConvertTimeBySystemTimeZoneId(currentDT, zoneCurrently, zone.Id);
-                refObject.tb6ResultA.Text = Strings.Format(converted, "Long Date") + " " + Strings.Format(converted, "Long Time");
+                form.tb6ResultA.Text = Strings.Format(converted, "Long Date") + " " + Strings.Format(converted, "Long Time");
                 break;
             }
         }
 
         foreach (var zone in TimeZoneInfo.GetSystemTimeZones())
         {
-            if (refObject.cb6TZB.Text == zone.DisplayName)
+            if (form.cb6TZB.Text == zone.DisplayName)
             {
                 var converted = TimeZoneInfo.ConvertTimeBySystemTimeZoneId(currentDT, zoneCurrently, zone.Id);
-                refObject.tb6ResultB.Text =  Strings.Format(converted, "Long Date") + " " + Strings.Format(converted, "Long Time");
+                form.tb6ResultB.Text =  Strings.Format(converted, "Long Date") + " " + Strings.Format(converted, "Long Time");
                 break;
             }
         }
 
         foreach (var zone in TimeZoneInfo.GetSystemTimeZones())
         {
-            if (refObject.cb6TZC.Text == zone.DisplayName)
+            if (form.cb6TZC.Text == zone.DisplayName)
             {
                 var converted = TimeZoneInfo.ConvertTimeBySystemTimeZoneId(currentDT, zoneCurrently, zone.Id);
-                refObject.tb6ResultC.Text =  Strings.Format(converted, "Long Date") + " " + Strings.Format(converted, "Long Time");
+                form.tb6ResultC.Text =  Strings.Format(converted, "Long Date") + " " + Strings.Format(converted, "Long Time");
                 break;
             }
         }
 
         foreach (var zone in TimeZoneInfo.GetSystemTimeZones())
         {
-            if (refObject.cb6TZD.Text == zone.DisplayName)
+            if (form.cb6TZD.Text == zone.DisplayName)
             {
                 var converted = TimeZoneInfo.ConvertTimeBySystemTimeZoneId(currentDT, zoneCurrently, zone.Id);
-                refObject.tb6ResultD.Text =  Strings.Format(converted, "Long Date") + " " + Strings.Format(converted, "Long Time");
+                form.tb6ResultD.Text =  Strings.Format(converted, "Long Date") + " " + Strings.Format(converted, "Long Time");
                 break;
             }
         }
@@ -609,10 +594,10 @@ internal sealed class SelfService
         // when the caller asks for it.
         if (refreshList)
         {
-            refObject.tlv6All.Items.Clear();
+            form.tlv6All.Items.Clear();
             foreach (var zone in TimeZoneInfo.GetSystemTimeZones())
             {
-                var lvi = refObject.tlv6All.Items.Add(zone.DisplayName);
+                var lvi = form.tlv6All.Items.Add(zone.DisplayName);
                 var converted = TimeZoneInfo.ConvertTimeBySystemTimeZoneId(currentDT, zoneCurrently, zone.Id);
                 lvi.SubItems.Add(Strings.Format(converted, "Long Date") + " " + Strings.Format(converted, "Long Time"));
             }
@@ -645,7 +630,7 @@ internal sealed class SelfService
                 My.MySettingsProperty.Settings.Save();
             }
         }
-        catch (Exception ex) when (ex != null && handleErrors)
+        catch (Exception ex) when (handleErrors)
         {
             ProjectData.SetProjectError(ex);
             // Whatever!
@@ -748,8 +733,8 @@ internal sealed class SelfService
             My.MyProject.Forms.Lock = null;
 
             My.MyProject.Forms.Main.LoadLangText();
-            Form str = My.MyProject.Forms.Main;
-            DisplayLicense(ref str);
+            Form mainForm = My.MyProject.Forms.Main;
+            DisplayLicense(ref mainForm);
         }
         catch (Exception e) when (handleErrors)
         {
@@ -803,13 +788,11 @@ internal sealed class SelfService
                 handleErrors = true;
             }
 
-            {
-                var withBlock = My.MySettingsProperty.Settings;
-                // This overwrites any saved weekend choice with Sunday (0) and Saturday (6), and
-                // saves at once.
-                withBlock.weekends = "06";
-                withBlock.Save();
-            }
+            var settings = My.MySettingsProperty.Settings;
+            // This overwrites any saved weekend choice with Sunday (0) and Saturday (6), and
+            // saves at once.
+            settings.weekends = "06";
+            settings.Save();
         }
         catch (Exception e) when (handleErrors)
         {
