@@ -403,12 +403,12 @@ public partial class Main
                 // zeroed, leaving whole days as the only input.
                 dtp1Time.Value = new DateTime(2000, 1, 1, 0, 0, 0);
                 nud1D.DecimalPlaces = 0;
-                nud1Y.Value = (decimal)0;
-                nud1Mo.Value = (decimal)0;
-                nud1W.Value = (decimal)0;
-                nud1H.Value = (decimal)0;
-                nud1Mi.Value = (decimal)0;
-                nud1S.Value = (decimal)0;
+                nud1Y.Value = 0m;
+                nud1Mo.Value = 0m;
+                nud1W.Value = 0m;
+                nud1H.Value = 0m;
+                nud1Mi.Value = 0m;
+                nud1S.Value = 0m;
             }
             // This runs after all field values are set, so the calculation sees the final state
             // for the chosen mode.

@@ -321,13 +321,13 @@ public partial class Main : System.Windows.Forms.Form
                     {
                         // With no rows, the text stays empty and SetText throws, as noted for the
                         // clear above.
-                        var _t = string.Empty;
+                        var text = string.Empty;
                         // Each row becomes "name value" followed by CRLF, so the copied text ends
                         // with a line break. SubItems[1] requires every item to carry at least one
                         // subitem.
                         foreach (ListViewItem i in tlv6All.Items)
-                            _t += i.Text + " " + i.SubItems[1].Text + "\r\n";
-                        Clipboard.SetText(_t);
+                            text += i.Text + " " + i.SubItems[1].Text + "\r\n";
+                        Clipboard.SetText(text);
                         break;
                     }
             }
