@@ -11,17 +11,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bReset_Click;
-            var midInput = _b2From;
-            if (midInput is not null)
+            var current = _b2From;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b2From = value;
-            midInput = _b2From;
-            if (midInput is not null)
+            current = _b2From;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -37,17 +37,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bReset_Click;
-            var midInput = _b3From;
-            if (midInput is not null)
+            var current = _b3From;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b3From = value;
-            midInput = _b3From;
-            if (midInput is not null)
+            current = _b3From;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -63,17 +63,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bReset_Click;
-            var midInput = _b3To;
-            if (midInput is not null)
+            var current = _b3To;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b3To = value;
-            midInput = _b3To;
-            if (midInput is not null)
+            current = _b3To;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -89,17 +89,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bReset_Click;
-            var midInput = _b5;
-            if (midInput is not null)
+            var current = _b5;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b5 = value;
-            midInput = _b5;
-            if (midInput is not null)
+            current = _b5;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -115,17 +115,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = t_Tick;
-            var midInput = _t;
-            if (midInput is not null)
+            var current = _t;
+            if (current is not null)
             {
-                midInput.Tick -= handler;
+                current.Tick -= handler;
             }
 
             _t = value;
-            midInput = _t;
-            if (midInput is not null)
+            current = _t;
+            if (current is not null)
             {
-                midInput.Tick += handler;
+                current.Tick += handler;
             }
         }
     }
@@ -141,17 +141,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = rbModules_CheckedChanged;
-            var midInput = _rb7;
-            if (midInput is not null)
+            var current = _rb7;
+            if (current is not null)
             {
-                midInput.CheckedChanged -= handler;
+                current.CheckedChanged -= handler;
             }
 
             _rb7 = value;
-            midInput = _rb7;
-            if (midInput is not null)
+            current = _rb7;
+            if (current is not null)
             {
-                midInput.CheckedChanged += handler;
+                current.CheckedChanged += handler;
             }
         }
     }
@@ -183,17 +183,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = Weekends_CheckedChanged;
-            var midInput = _cb7Sat;
-            if (midInput is not null)
+            var current = _cb7Sat;
+            if (current is not null)
             {
-                midInput.CheckedChanged -= handler;
+                current.CheckedChanged -= handler;
             }
 
             _cb7Sat = value;
-            midInput = _cb7Sat;
-            if (midInput is not null)
+            current = _cb7Sat;
+            if (current is not null)
             {
-                midInput.CheckedChanged += handler;
+                current.CheckedChanged += handler;
             }
         }
     }
@@ -209,17 +209,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = Weekends_CheckedChanged;
-            var midInput = _cb7Fri;
-            if (midInput is not null)
+            var current = _cb7Fri;
+            if (current is not null)
             {
-                midInput.CheckedChanged -= handler;
+                current.CheckedChanged -= handler;
             }
 
             _cb7Fri = value;
-            midInput = _cb7Fri;
-            if (midInput is not null)
+            current = _cb7Fri;
+            if (current is not null)
             {
-                midInput.CheckedChanged += handler;
+                current.CheckedChanged += handler;
             }
         }
     }
@@ -235,17 +235,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = Weekends_CheckedChanged;
-            var midInput = _cb7Thur;
-            if (midInput is not null)
+            var current = _cb7Thur;
+            if (current is not null)
             {
-                midInput.CheckedChanged -= handler;
+                current.CheckedChanged -= handler;
             }
 
             _cb7Thur = value;
-            midInput = _cb7Thur;
-            if (midInput is not null)
+            current = _cb7Thur;
+            if (current is not null)
             {
-                midInput.CheckedChanged += handler;
+                current.CheckedChanged += handler;
             }
         }
     }
@@ -261,17 +261,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = Weekends_CheckedChanged;
-            var midInput = _cb7Wed;
-            if (midInput is not null)
+            var current = _cb7Wed;
+            if (current is not null)
             {
-                midInput.CheckedChanged -= handler;
+                current.CheckedChanged -= handler;
             }
 
             _cb7Wed = value;
-            midInput = _cb7Wed;
-            if (midInput is not null)
+            current = _cb7Wed;
+            if (current is not null)
             {
-                midInput.CheckedChanged += handler;
+                current.CheckedChanged += handler;
             }
         }
     }
@@ -287,17 +287,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = Weekends_CheckedChanged;
-            var midInput = _cb7Tues;
-            if (midInput is not null)
+            var current = _cb7Tues;
+            if (current is not null)
             {
-                midInput.CheckedChanged -= handler;
+                current.CheckedChanged -= handler;
             }
 
             _cb7Tues = value;
-            midInput = _cb7Tues;
-            if (midInput is not null)
+            current = _cb7Tues;
+            if (current is not null)
             {
-                midInput.CheckedChanged += handler;
+                current.CheckedChanged += handler;
             }
         }
     }
@@ -313,17 +313,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = Weekends_CheckedChanged;
-            var midInput = _cb7Mon;
-            if (midInput is not null)
+            var current = _cb7Mon;
+            if (current is not null)
             {
-                midInput.CheckedChanged -= handler;
+                current.CheckedChanged -= handler;
             }
 
             _cb7Mon = value;
-            midInput = _cb7Mon;
-            if (midInput is not null)
+            current = _cb7Mon;
+            if (current is not null)
             {
-                midInput.CheckedChanged += handler;
+                current.CheckedChanged += handler;
             }
         }
     }
@@ -339,17 +339,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = Weekends_CheckedChanged;
-            var midInput = _cb7Sun;
-            if (midInput is not null)
+            var current = _cb7Sun;
+            if (current is not null)
             {
-                midInput.CheckedChanged -= handler;
+                current.CheckedChanged -= handler;
             }
 
             _cb7Sun = value;
-            midInput = _cb7Sun;
-            if (midInput is not null)
+            current = _cb7Sun;
+            if (current is not null)
             {
-                midInput.CheckedChanged += handler;
+                current.CheckedChanged += handler;
             }
         }
     }
@@ -381,17 +381,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bReset_Click;
-            var midInput = _b7ResetWeekends;
-            if (midInput is not null)
+            var current = _b7ResetWeekends;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b7ResetWeekends = value;
-            midInput = _b7ResetWeekends;
-            if (midInput is not null)
+            current = _b7ResetWeekends;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -439,17 +439,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = rb1Method_CheckedChanged;
-            var midInput = _rb1Weekdays;
-            if (midInput is not null)
+            var current = _rb1Weekdays;
+            if (current is not null)
             {
-                midInput.CheckedChanged -= handler;
+                current.CheckedChanged -= handler;
             }
 
             _rb1Weekdays = value;
-            midInput = _rb1Weekdays;
-            if (midInput is not null)
+            current = _rb1Weekdays;
+            if (current is not null)
             {
-                midInput.CheckedChanged += handler;
+                current.CheckedChanged += handler;
             }
         }
     }
@@ -465,17 +465,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = rb1Method_CheckedChanged;
-            var midInput = _rb1Calendar;
-            if (midInput is not null)
+            var current = _rb1Calendar;
+            if (current is not null)
             {
-                midInput.CheckedChanged -= handler;
+                current.CheckedChanged -= handler;
             }
 
             _rb1Calendar = value;
-            midInput = _rb1Calendar;
-            if (midInput is not null)
+            current = _rb1Calendar;
+            if (current is not null)
             {
-                midInput.CheckedChanged += handler;
+                current.CheckedChanged += handler;
             }
         }
     }
@@ -491,17 +491,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = DTP6_ValueChanged;
-            var midInput = _cb6BaseTZ;
-            if (midInput is not null)
+            var current = _cb6BaseTZ;
+            if (current is not null)
             {
-                midInput.SelectedIndexChanged -= handler;
+                current.SelectedIndexChanged -= handler;
             }
 
             _cb6BaseTZ = value;
-            midInput = _cb6BaseTZ;
-            if (midInput is not null)
+            current = _cb6BaseTZ;
+            if (current is not null)
             {
-                midInput.SelectedIndexChanged += handler;
+                current.SelectedIndexChanged += handler;
             }
         }
     }
@@ -517,17 +517,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bCopy_Click;
-            var midInput = _b6Copy4;
-            if (midInput is not null)
+            var current = _b6Copy4;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b6Copy4 = value;
-            midInput = _b6Copy4;
-            if (midInput is not null)
+            current = _b6Copy4;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -543,17 +543,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bCopy_Click;
-            var midInput = _b6Copy3;
-            if (midInput is not null)
+            var current = _b6Copy3;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b6Copy3 = value;
-            midInput = _b6Copy3;
-            if (midInput is not null)
+            current = _b6Copy3;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -601,17 +601,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = DTP6_ValueChanged;
-            var midInput = _cb6TZD;
-            if (midInput is not null)
+            var current = _cb6TZD;
+            if (current is not null)
             {
-                midInput.SelectedIndexChanged -= handler;
+                current.SelectedIndexChanged -= handler;
             }
 
             _cb6TZD = value;
-            midInput = _cb6TZD;
-            if (midInput is not null)
+            current = _cb6TZD;
+            if (current is not null)
             {
-                midInput.SelectedIndexChanged += handler;
+                current.SelectedIndexChanged += handler;
             }
         }
     }
@@ -627,17 +627,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = DTP6_ValueChanged;
-            var midInput = _cb6TZC;
-            if (midInput is not null)
+            var current = _cb6TZC;
+            if (current is not null)
             {
-                midInput.SelectedIndexChanged -= handler;
+                current.SelectedIndexChanged -= handler;
             }
 
             _cb6TZC = value;
-            midInput = _cb6TZC;
-            if (midInput is not null)
+            current = _cb6TZC;
+            if (current is not null)
             {
-                midInput.SelectedIndexChanged += handler;
+                current.SelectedIndexChanged += handler;
             }
         }
     }
@@ -669,17 +669,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bCopy_Click;
-            var midInput = _b2CopyY;
-            if (midInput is not null)
+            var current = _b2CopyY;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b2CopyY = value;
-            midInput = _b2CopyY;
-            if (midInput is not null)
+            current = _b2CopyY;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -695,17 +695,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bCopy_Click;
-            var midInput = _b2CopyS;
-            if (midInput is not null)
+            var current = _b2CopyS;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b2CopyS = value;
-            midInput = _b2CopyS;
-            if (midInput is not null)
+            current = _b2CopyS;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -721,17 +721,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bCopy_Click;
-            var midInput = _b2CopyMi;
-            if (midInput is not null)
+            var current = _b2CopyMi;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b2CopyMi = value;
-            midInput = _b2CopyMi;
-            if (midInput is not null)
+            current = _b2CopyMi;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -747,17 +747,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bCopy_Click;
-            var midInput = _b2CopyH;
-            if (midInput is not null)
+            var current = _b2CopyH;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b2CopyH = value;
-            midInput = _b2CopyH;
-            if (midInput is not null)
+            current = _b2CopyH;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -773,17 +773,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bCopy_Click;
-            var midInput = _b2CopyD;
-            if (midInput is not null)
+            var current = _b2CopyD;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b2CopyD = value;
-            midInput = _b2CopyD;
-            if (midInput is not null)
+            current = _b2CopyD;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -799,17 +799,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bCopy_Click;
-            var midInput = _b2CopyW;
-            if (midInput is not null)
+            var current = _b2CopyW;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b2CopyW = value;
-            midInput = _b2CopyW;
-            if (midInput is not null)
+            current = _b2CopyW;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -825,17 +825,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bCopy_Click;
-            var midInput = _b2CopyM;
-            if (midInput is not null)
+            var current = _b2CopyM;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b2CopyM = value;
-            midInput = _b2CopyM;
-            if (midInput is not null)
+            current = _b2CopyM;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -851,17 +851,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bCopy_Click;
-            var midInput = _b3CopyWe;
-            if (midInput is not null)
+            var current = _b3CopyWe;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b3CopyWe = value;
-            midInput = _b3CopyWe;
-            if (midInput is not null)
+            current = _b3CopyWe;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -877,17 +877,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bCopy_Click;
-            var midInput = _b3CopyWd;
-            if (midInput is not null)
+            var current = _b3CopyWd;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b3CopyWd = value;
-            midInput = _b3CopyWd;
-            if (midInput is not null)
+            current = _b3CopyWd;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -903,17 +903,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bCopy_Click;
-            var midInput = _b3CopySa;
-            if (midInput is not null)
+            var current = _b3CopySa;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b3CopySa = value;
-            midInput = _b3CopySa;
-            if (midInput is not null)
+            current = _b3CopySa;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -929,17 +929,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bCopy_Click;
-            var midInput = _b3CopyF;
-            if (midInput is not null)
+            var current = _b3CopyF;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b3CopyF = value;
-            midInput = _b3CopyF;
-            if (midInput is not null)
+            current = _b3CopyF;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -955,17 +955,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bCopy_Click;
-            var midInput = _b3CopyTh;
-            if (midInput is not null)
+            var current = _b3CopyTh;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b3CopyTh = value;
-            midInput = _b3CopyTh;
-            if (midInput is not null)
+            current = _b3CopyTh;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -981,17 +981,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bCopy_Click;
-            var midInput = _b3CopyW;
-            if (midInput is not null)
+            var current = _b3CopyW;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b3CopyW = value;
-            midInput = _b3CopyW;
-            if (midInput is not null)
+            current = _b3CopyW;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -1007,17 +1007,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bCopy_Click;
-            var midInput = _b3CopyT;
-            if (midInput is not null)
+            var current = _b3CopyT;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b3CopyT = value;
-            midInput = _b3CopyT;
-            if (midInput is not null)
+            current = _b3CopyT;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -1033,17 +1033,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bCopy_Click;
-            var midInput = _b3CopyM;
-            if (midInput is not null)
+            var current = _b3CopyM;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b3CopyM = value;
-            midInput = _b3CopyM;
-            if (midInput is not null)
+            current = _b3CopyM;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -1059,17 +1059,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bCopy_Click;
-            var midInput = _b3CopyS;
-            if (midInput is not null)
+            var current = _b3CopyS;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b3CopyS = value;
-            midInput = _b3CopyS;
-            if (midInput is not null)
+            current = _b3CopyS;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -1085,17 +1085,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bCopy_Click;
-            var midInput = _b4CopyS;
-            if (midInput is not null)
+            var current = _b4CopyS;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b4CopyS = value;
-            midInput = _b4CopyS;
-            if (midInput is not null)
+            current = _b4CopyS;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -1111,17 +1111,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bCopy_Click;
-            var midInput = _b4CopyMi;
-            if (midInput is not null)
+            var current = _b4CopyMi;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b4CopyMi = value;
-            midInput = _b4CopyMi;
-            if (midInput is not null)
+            current = _b4CopyMi;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -1137,17 +1137,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bCopy_Click;
-            var midInput = _b4CopyH;
-            if (midInput is not null)
+            var current = _b4CopyH;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b4CopyH = value;
-            midInput = _b4CopyH;
-            if (midInput is not null)
+            current = _b4CopyH;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -1163,17 +1163,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bCopy_Click;
-            var midInput = _b4CopyD;
-            if (midInput is not null)
+            var current = _b4CopyD;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b4CopyD = value;
-            midInput = _b4CopyD;
-            if (midInput is not null)
+            current = _b4CopyD;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
@@ -1189,17 +1189,17 @@ public partial class Main : global::System.Windows.Forms.Form
         set
         {
             global::System.EventHandler handler = bCopy_Click;
-            var midInput = _b4CopyW;
-            if (midInput is not null)
+            var current = _b4CopyW;
+            if (current is not null)
             {
-                midInput.Click -= handler;
+                current.Click -= handler;
             }
 
             _b4CopyW = value;
-            midInput = _b4CopyW;
-            if (midInput is not null)
+            current = _b4CopyW;
+            if (current is not null)
             {
-                midInput.Click += handler;
+                current.Click += handler;
             }
         }
     }
